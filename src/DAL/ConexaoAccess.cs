@@ -1,0 +1,55 @@
+using System.Data;
+using System.Windows.Forms;
+using System.Data.OleDb;
+using System.Linq;
+using Turismo.Negocio;
+   
+namespace Turismo.DAL
+{
+    class ConexaoAccess
+    {
+        public OleDbConnection cnAcess = new OleDbConnection();
+
+        public string servidor = "";
+        public string porta = "";
+        public string banco = "";
+        public string usuario = "";
+        public string senha = "";
+
+        public void Conectar()
+        {
+            string provider = "Provider=Microsoft.Jet.OLEDB.4.0";
+            string dataSource = "Data Source=" + Application.StartupPath + @"\BD.mdb";
+            string ConnectionString = provider + ";" + dataSource;
+
+            cnAcess.ConnectionString = ConnectionString;
+            cnAcess.Open();
+        }
+
+        public void Desconectar()
+        {
+            cnAcess.Close();
+        }
+
+        public void Dados()
+        {
+            Conectar();
+            string query = "select servidor, porta, banco, usuario, senha, registro from conexao";
+            OleDbDataAdapter adp = new OleDbDataAdapter(query, cnAcess);
+            DataSet ds = new DataSet();
+            DataTable dt = new DataTable();
+            adp.Fill(ds, "conexao");
+
+            dt = ds.Tables["conexao"];
+
+            servidor = dt.Rows[0]["servidor"].ToString();
+            porta = dt.Rows[0]["porta"].ToString();
+            banco = dt.Rows[0]["banco"].ToString();
+            usuario = dt.Rows[0]["usuario"].ToString();
+            string sSenha = dt.Rows[0]["senha"].ToString();
+            sSenha = MD5Crypt.Descriptografar(sSenha);
+            senha = sSenha;
+            Desconectar();
+        }
+    }
+}

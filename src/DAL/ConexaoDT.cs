@@ -1,0 +1,34 @@
+using System.Data.SqlClient;
+using Turismo.Entidades;
+
+namespace Turismo.DAL
+{
+    public static class ConexaoDT
+    {
+        private static SqlConnection connection;
+
+        public static SqlConnection Connection
+        {
+            get
+            {
+
+                if (connection == null)
+                {
+                    string sConexao = Turismo.Entidades.Perfil.conexaoaccess;                   
+                    connection = new SqlConnection(string.Format(sConexao));
+                    connection.Open();
+
+                }
+                return connection;
+            }
+        }
+
+        public static void Run(string queryString)
+        {
+            SqlCommand command = new SqlCommand(queryString, Connection);
+            command.ExecuteScalar();
+
+            command.Dispose();
+        }
+    }
+}

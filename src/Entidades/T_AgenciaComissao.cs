@@ -1,0 +1,184 @@
+namespace Turismo.Entidades
+{
+    using Turismo.Negocio;
+    using System;
+    using System.Collections.Generic;
+    using System.Data.SqlClient;
+    using System.Windows.Forms;
+
+    internal class T_AgenciaComissao
+    {
+        private Turismo.DAL.Conexao conexao = new Turismo.DAL.Conexao();
+
+        public T_AgenciaComissao carregar(int id)
+        {
+            this.conexao.Desconectar();
+            this.conexao.Conectar();
+            string cmdText = "select id, contrato, data, valor, observacao, usuario";
+            cmdText = cmdText + " from T_AgenciaComissao where id =@id";
+            cmdText = cmdText + " order by data";
+            SqlCommand command = new SqlCommand(cmdText, this.conexao.c);
+            command.Parameters.AddWithValue("@id", id);
+            SqlDataReader reader = command.ExecuteReader();
+            T_AgenciaComissao comissao = new T_AgenciaComissao();
+            while (reader.Read())
+            {
+                comissao.id = Convert.ToInt32(reader["id"]);
+                comissao.contrato = Convert.ToInt32(reader["contrato"]);
+                comissao.data = Convert.ToDateTime(reader["data"]);
+                try
+                {
+                    comissao.valor = Convert.ToDouble(reader["valor"]);
+                }
+                catch
+                {
+                    comissao.valor = 0.0;
+                }
+                comissao.observacao = reader["observacao"].ToString();
+                comissao.usuario = reader["usuario"].ToString();
+            }
+            this.conexao.Desconectar();
+            return comissao;
+        }
+
+        public System.DateTime dataPagto(int id)
+        {
+            this.conexao.Desconectar();
+            this.conexao.Conectar();
+            List<T_Recibos> list = new List<T_Recibos>();
+            string cmdText = "select max(data) as data from T_AgenciaComissao where contrato =@id";
+            SqlCommand command = new SqlCommand(cmdText, this.conexao.c);
+            command.Parameters.AddWithValue("@id", id);
+            SqlDataReader reader = command.ExecuteReader();
+            System.DateTime time = DateTime.Now;
+            while (reader.Read())
+            {
+                try
+                {
+                    time = DateTime.Parse(reader["data"].ToString());
+                }
+                catch
+                {
+                }
+            }
+            this.conexao.Desconectar();
+            return time;
+        }
+
+        public void delete(int id)
+        {
+            string str = "delete from T_AgenciaComissao";
+            string cmdText = str + " where id = @id";
+            this.conexao.Conectar();
+            SqlCommand command = new SqlCommand();
+            command.Connection = this.conexao.c;
+            command.CommandText = cmdText;
+            command.Parameters.AddWithValue("@id", id);
+            command.ExecuteNonQuery();
+            this.conexao.Desconectar();
+        }
+
+        public bool insert(T_AgenciaComissao recibo)
+        {
+            string str = "insert into T_AgenciaComissao (";
+            str = str + "contrato, data, valor, observacao, usuario";
+            str = str + ") values (";
+            str = str + "@contrato, @data";
+            str = str + ", @valor";
+            str = str + ", @observacao, @usuario";
+            string cmdText = str + ")";
+            try
+            {
+                this.conexao.Conectar();
+                SqlCommand command = new SqlCommand();
+                command.Connection = this.conexao.c;
+                command.CommandText = cmdText;
+                command.Parameters.AddWithValue("@contrato", recibo.contrato);
+                command.Parameters.AddWithValue("@data", Validacoes.dataBD(recibo.data.ToShortDateString()) ?? "");
+                command.Parameters.AddWithValue("@valor", Math.Round(recibo.valor, 2, MidpointRounding.AwayFromZero));
+                command.Parameters.AddWithValue("@observacao", recibo.observacao ?? "");
+                command.Parameters.AddWithValue("@usuario", recibo.usuario ?? "");
+                command.ExecuteNonQuery();
+                this.conexao.Desconectar();
+                return true;
+            }
+            catch (SqlException exception)
+            {
+                Global.msg = exception.Message;
+                return false;
+            }
+        }
+
+        public List<T_AgenciaComissao> listar(int id)
+        {
+            this.conexao.Desconectar();
+            this.conexao.Conectar();
+            List<T_AgenciaComissao> list = new List<T_AgenciaComissao>();
+            string cmdText = "select id, contrato, data, valor, observacao, usuario";
+            cmdText = cmdText + " from T_AgenciaComissao where contrato =@id";
+            cmdText = cmdText + " order by data";
+            SqlCommand command = new SqlCommand(cmdText, this.conexao.c);
+            command.Parameters.AddWithValue("@id", id);
+            SqlDataReader reader = command.ExecuteReader();
+            while (reader.Read())
+            {
+                T_AgenciaComissao item = new T_AgenciaComissao();
+                item.id = Convert.ToInt32(reader["id"]);
+                item.contrato = Convert.ToInt32(reader["contrato"]);
+                item.data = Convert.ToDateTime(reader["data"]);
+                try
+                {
+                    item.valor = Convert.ToDouble(reader["valor"]);
+                }
+                catch
+                {
+                    item.valor = 0.0;
+                }
+                item.observacao = reader["observacao"].ToString();
+                item.usuario = reader["usuario"].ToString();
+                list.Add(item);
+            }
+            this.conexao.Desconectar();
+            return list;
+        }
+
+        public double somar(int id)
+        {
+            this.conexao.Desconectar();
+            this.conexao.Conectar();
+            List<T_Recibos> list = new List<T_Recibos>();
+            string cmdText = "select sum(valor) as soma from T_AgenciaComissao where contrato =@id";
+            SqlCommand command = new SqlCommand(cmdText, this.conexao.c);
+            command.Parameters.AddWithValue("@id", id);
+            SqlDataReader reader = command.ExecuteReader();
+            double num = 0.0;
+            while (reader.Read())
+            {
+                try
+                {
+                    num = Convert.ToDouble(reader["soma"]);
+                    continue;
+                }
+                catch
+                {
+                    num = 0.0;
+                    continue;
+                }
+            }
+            this.conexao.Desconectar();
+            return num;
+        }
+
+        public int id { get; set; }
+
+        public int contrato { get; set; }
+
+        public System.DateTime data { get; set; }
+
+        public double valor { get; set; }
+
+        public string observacao { get; set; }
+
+        public string usuario { get; set; }
+    }
+}
