@@ -35,7 +35,23 @@ namespace Turismo.Tests
             processo = Process.Start(psi);
             string linha = processo.StandardOutput.ReadLine() ?? throw new InvalidOperationException("o substituto do SQL Server não subiu");
             Porta = int.Parse(linha.Substring(linha.LastIndexOf(',') + 1));
-            Perfil.conexaoaccess = "Data Source=127.0.0.1," + Porta + ";Initial Catalog=Turismo;User ID=" + Usuario + ";Password=" + Senha;
+            CriarBD();
+            Program.conectar();
+        }
+
+        // BD.mdb ao lado do programa, de db/BD.sql, apontando para a porta deste servidor.
+        public void CriarBD()
+        {
+            string bd = Path.Combine(Application.StartupPath, "BD.mdb");
+            File.Delete(bd);
+            ProcessStartInfo psi = new ProcessStartInfo("sqlite3", "\"" + bd + "\"") { UseShellExecute = false, RedirectStandardInput = true };
+            using (Process sqlite = Process.Start(psi))
+            {
+                sqlite.StandardInput.Write(File.ReadAllText(Path.Combine(Raiz, "db", "BD.sql")));
+                sqlite.StandardInput.WriteLine("update conexao set porta = '" + Porta + "';");
+                sqlite.StandardInput.Close();
+                sqlite.WaitForExit();
+            }
         }
 
         public void Dispose()

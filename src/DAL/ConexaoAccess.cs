@@ -51,5 +51,18 @@ namespace Turismo.DAL
             senha = sSenha;
             Desconectar();
         }
+
+        public void Gravar()
+        {
+            Conectar();
+            OleDbCommand cmd = new OleDbCommand("update conexao set servidor = ?, porta = ?, banco = ?, usuario = ?, senha = ?", cnAcess);
+            cmd.Parameters.AddWithValue("@servidor", servidor);
+            cmd.Parameters.AddWithValue("@porta", porta);
+            cmd.Parameters.AddWithValue("@banco", banco);
+            cmd.Parameters.AddWithValue("@usuario", usuario);
+            cmd.Parameters.AddWithValue("@senha", MD5Crypt.Criptografar(senha));
+            cmd.ExecuteNonQuery();
+            Desconectar();
+        }
     }
 }
