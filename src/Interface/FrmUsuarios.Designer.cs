@@ -114,7 +114,7 @@ namespace Turismo.Interface
             txtUsuario.Location = new Point(296, 25);
             txtUsuario.MaxLength = 50;
             txtUsuario.Name = "txtUsuario";
-            txtUsuario.Size = new Size(214, 22);
+            txtUsuario.Size = new Size(330, 22);
             // 
             // label2
             // 
@@ -129,7 +129,7 @@ namespace Turismo.Interface
             txtSenha.MaxLength = 50;
             txtSenha.Name = "txtSenha";
             txtSenha.PasswordChar = '*';
-            txtSenha.Size = new Size(214, 22);
+            txtSenha.Size = new Size(330, 22);
             // 
             // label3
             // 
@@ -144,7 +144,7 @@ namespace Turismo.Interface
             txtSetor.Location = new Point(296, 117);
             txtSetor.MaxLength = 50;
             txtSetor.Name = "txtSetor";
-            txtSetor.Size = new Size(214, 22);
+            txtSetor.Size = new Size(330, 22);
             // 
             // label4
             // 
@@ -158,7 +158,7 @@ namespace Turismo.Interface
             comboFilial.DropDownStyle = ComboBoxStyle.DropDownList;
             comboFilial.Location = new Point(296, 163);
             comboFilial.Name = "comboFilial";
-            comboFilial.Size = new Size(214, 24);
+            comboFilial.Size = new Size(330, 24);
             // 
             // label5
             // 
@@ -171,17 +171,17 @@ namespace Turismo.Interface
             // 
             chkPermissoes.Location = new Point(296, 211);
             chkPermissoes.Name = "chkPermissoes";
-            chkPermissoes.Size = new Size(214, 148);
+            chkPermissoes.Size = new Size(330, 148);
             chkPermissoes.Items.AddRange(new object[] { "Gerente", "Frota", "Motorista", "Cliente", "Destino", "Conta", "Filial", "Contrato", "Suprimento", "MotivosTipo", "ConexaoBd", "Montagem", "Trafego", "Financeiro", "Transfer", "Relatorios", "Qualidade", "Vendas", "VendasCoord" });
             chkPermissoes.CheckOnClick = true;
             chkPermissoes.MultiColumn = true;
-            chkPermissoes.ColumnWidth = 105;
+            chkPermissoes.ColumnWidth = 108;
             // 
             // btnNovo
             // 
             btnNovo.Cursor = Cursors.Hand;
             btnNovo.ForeColor = Color.FromArgb(128, 64, 0);
-            btnNovo.Location = new Point(296, 366);
+            btnNovo.Location = new Point(412, 366);
             btnNovo.Name = "btnNovo";
             btnNovo.Size = new Size(100, 26);
             btnNovo.Text = "Novo";
@@ -194,7 +194,7 @@ namespace Turismo.Interface
             btnGravar.ForeColor = Color.FromArgb(128, 64, 0);
             btnGravar.Image = Properties.Resources._101;
             btnGravar.TextImageRelation = TextImageRelation.ImageBeforeText;
-            btnGravar.Location = new Point(410, 366);
+            btnGravar.Location = new Point(526, 366);
             btnGravar.Name = "btnGravar";
             btnGravar.Size = new Size(100, 26);
             btnGravar.Text = "Gravar";
@@ -205,7 +205,7 @@ namespace Turismo.Interface
             // 
             AutoScaleDimensions = new SizeF(7F, 16F);
             AutoScaleMode = AutoScaleMode.Font;
-            ClientSize = new Size(520, 400);
+            ClientSize = new Size(636, 400);
             Controls.Add(dataGridView1);
             Controls.Add(label1);
             Controls.Add(txtUsuario);
