@@ -65,6 +65,12 @@ create table carros (
   idtipo int
 );
 
+create table carrosAcessorios (
+  id int identity(1,1) primary key,
+  carro int,
+  acessorio varchar(100)
+);
+
 create table clientes (
   id int identity(1,1) primary key,
   dataCad datetime,

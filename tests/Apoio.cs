@@ -118,6 +118,13 @@ namespace Turismo.Tests
                 .Invoke(grid, new object[] { new DataGridViewCellEventArgs(coluna, linha) });
         }
 
+        public static void ClicarDuas(this DataGridView grid, int linha)
+        {
+            grid.CurrentCell = grid.Rows[linha].Cells[1];
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, linha) });
+        }
+
         public static List<string> Coluna(this DataGridView grid, int coluna)
         {
             return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[coluna].Value)).ToList();
