@@ -6,7 +6,7 @@ using Turismo.Entidades;
 
 namespace Turismo.Interface
 {
-    public partial class FrmCarroLocalizar : Form
+    public partial class FrmCarroLocalizar : FrmLocalizar
     {
         List<Carro> carros;
 
@@ -28,26 +28,9 @@ namespace Turismo.Interface
             }
         }
 
-        private void txtLocalizar_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                escolher();
-            }
-        }
-
-        private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e) => escolher();
+        protected override DataGridView grade => dataGridView1;
 
         // FrmContratos lê Global.id e FrmContratosRelatorio01 lê Global.idCarro: os dois recebem o id.
-        private void escolher()
-        {
-            if (dataGridView1.CurrentRow == null)
-            {
-                return;
-            }
-            Global.id = Global.idCarro = Convert.ToInt32(dataGridView1.CurrentRow.Cells[0].Value);
-            DialogResult = DialogResult.OK;
-            Close();
-        }
+        protected override void escolher(int id) => Global.id = Global.idCarro = id;
     }
 }

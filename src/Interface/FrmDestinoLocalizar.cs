@@ -4,7 +4,7 @@ using Turismo.Entidades;
 
 namespace Turismo.Interface
 {
-    public partial class FrmDestinoLocalizar : Form
+    public partial class FrmDestinoLocalizar : FrmLocalizar
     {
         Destino destino = new Destino();
 
@@ -21,25 +21,6 @@ namespace Turismo.Interface
             }
         }
 
-        private void txtLocalizar_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                escolher();
-            }
-        }
-
-        private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e) => escolher();
-
-        private void escolher()
-        {
-            if (dataGridView1.CurrentRow == null)
-            {
-                return;
-            }
-            Global.id = Convert.ToInt32(dataGridView1.CurrentRow.Cells[0].Value);
-            DialogResult = DialogResult.OK;
-            Close();
-        }
+        protected override DataGridView grade => dataGridView1;
     }
 }
