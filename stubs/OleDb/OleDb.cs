@@ -21,7 +21,7 @@ namespace System.Data.OleDb
                 .Select(p => p.Split(new[] { '=' }, 2))
                 .Where(p => p.Length == 2 && p[0].Trim().Equals("Data Source", StringComparison.OrdinalIgnoreCase))
                 .Select(p => p[1].Trim().Replace('\\', '/')).First();
-            sqlite = new SqliteConnection("Data Source=" + arquivo);
+            sqlite = new SqliteConnection("Data Source=" + arquivo + ";FailIfMissing=True");
             sqlite.Open();
         }
 

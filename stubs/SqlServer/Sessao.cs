@@ -137,7 +137,7 @@ namespace Turismo.Stubs.SqlServer
             int[] tamanhos = { 6, 1, 1, 1 };
             byte[] opcoes = { 0, 1, 2, 4 };
             MemoryStream ms = new MemoryStream();
-            int deslocamento = opcoes.Length * 5 + 1, v = 0;
+            int deslocamento = opcoes.Length * 5 + 1;
             for (int i = 0; i < opcoes.Length; i++)
             {
                 ms.WriteByte(opcoes[i]);
@@ -148,7 +148,7 @@ namespace Turismo.Stubs.SqlServer
                 deslocamento += tamanhos[i];
             }
             ms.WriteByte(0xFF);
-            ms.Write(valores, v, valores.Length);
+            ms.Write(valores, 0, valores.Length);
             return ms.ToArray();
         }
 
