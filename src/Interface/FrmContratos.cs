@@ -8,7 +8,6 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Drawing.Imaging;
 using System.Security.Cryptography;
-using ValorPorExtenso;
 
 namespace Turismo.Interface
 {
@@ -277,7 +276,7 @@ namespace Turismo.Interface
                     // The agreed value text may be in currency format. StringDouble turns it into
                     // parsable text before it is converted to words.
                     double valExtenso = double.Parse(Turismo.Negocio.Validacoes.StringDouble(txtValorCombinado.Text));
-                    string valorExtenso = ValorPorExtenso.Converter.toExtenso(Convert.ToDecimal(valExtenso));
+                    string valorExtenso = Turismo.Negocio.Validacoes.toExtenso(Convert.ToDecimal(valExtenso));
 
 
                     string dataExtenso = Turismo.Negocio.Validacoes.dataExtenso(DateTime.Parse(this.dtDataSolicitacao.Text), "Araucária");
@@ -432,7 +431,7 @@ namespace Turismo.Interface
             {
 
             double valExtenso = double.Parse(Turismo.Negocio.Validacoes.StringDouble(txtValorCombinado.Text));
-            string valorExtenso = ValorPorExtenso.Converter.toExtenso(Convert.ToDecimal(valExtenso));
+            string valorExtenso = Turismo.Negocio.Validacoes.toExtenso(Convert.ToDecimal(valExtenso));
             string dataExtenso = Turismo.Negocio.Validacoes.dataExtenso(DateTime.Parse(this.dtDataSolicitacao.Text), "Araucária");
             string motorista1 = txtMotorista1.Text;
             string motorista2 = txtMotorista2.Text;
@@ -621,7 +620,7 @@ namespace Turismo.Interface
                     // The agency contract uses txtValorAgencia, while the agency report below uses
                     // txtValorCombinado.
                     double valExtenso = double.Parse(Turismo.Negocio.Validacoes.StringDouble(txtValorAgencia.Text));
-                    string valorExtenso = ValorPorExtenso.Converter.toExtenso(Convert.ToDecimal(valExtenso));
+                    string valorExtenso = Turismo.Negocio.Validacoes.toExtenso(Convert.ToDecimal(valExtenso));
 
                     string dataExtenso = Turismo.Negocio.Validacoes.dataExtenso(DateTime.Parse(this.dtDataSolicitacao.Text), "Araucária");
                     FrmContratosViagContrato impCont = new FrmContratosViagContrato(valorExtenso, dataExtenso, valExtenso, empresa, empEndereco, empBairro, empCep, empFone, empCidade, empCnpj, empInscrEstadual, empEmail, empEstado, adesivos, acessorios);
@@ -646,7 +645,7 @@ namespace Turismo.Interface
             {
 
                 double valExtenso = double.Parse(Turismo.Negocio.Validacoes.StringDouble(txtValorCombinado.Text));
-                string valorExtenso = ValorPorExtenso.Converter.toExtenso(Convert.ToDecimal(valExtenso));
+                string valorExtenso = Turismo.Negocio.Validacoes.toExtenso(Convert.ToDecimal(valExtenso));
                 string dataExtenso = Turismo.Negocio.Validacoes.dataExtenso(DateTime.Parse(this.dtDataSolicitacao.Text), "Araucária");
                 string motorista1 = txtMotorista1.Text;
                 string motorista2 = txtMotorista2.Text;

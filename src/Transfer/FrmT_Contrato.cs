@@ -588,12 +588,12 @@ namespace Turismo.Transfer
                 double valuecomvirg;
                 valuecomvirg = Double.Parse(Validacoes.StringDouble(txtValorPassag.Text));             
 
-                string valorextenso = ValorPorExtenso.Converter.toExtenso(Convert.ToDecimal(valuecomvirg));
+                string valorextenso = Validacoes.toExtenso(Convert.ToDecimal(valuecomvirg));
 
                 double value1comvirg;
                 value1comvirg = Double.Parse(Validacoes.StringDouble(txtValorAgencia.Text));
 
-                string valorextenso1 = ValorPorExtenso.Converter.toExtenso(Convert.ToDecimal(value1comvirg));
+                string valorextenso1 = Validacoes.toExtenso(Convert.ToDecimal(value1comvirg));
 
                 string dataextenso = Validacoes.dataExtenso(DateTime.Parse(txtData.Text),"Curitiba");
                 string NavioNome = txtNavioNome.Text;
