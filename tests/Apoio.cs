@@ -112,6 +112,14 @@ namespace Turismo.Tests
             return (T)form.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
+        public static void Preencher(this Form form, params string[] campos)
+        {
+            for (int i = 0; i < campos.Length; i += 2)
+            {
+                form.Campo<TextBox>(campos[i]).Text = campos[i + 1];
+            }
+        }
+
         public static void ClicarCelula(this DataGridView grid, int coluna, int linha)
         {
             typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)

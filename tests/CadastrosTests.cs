@@ -11,14 +11,6 @@ namespace Turismo.Tests
     {
         public CadastrosTests(ServidorSql servidor) { }
 
-        static void Preencher(Form form, params string[] campos)
-        {
-            for (int i = 0; i < campos.Length; i += 2)
-            {
-                form.Campo<TextBox>(campos[i]).Text = campos[i + 1];
-            }
-        }
-
         static void Gravar(Form form) => form.Campo<Button>("btnGravar").PerformClick();
 
         [Fact]
@@ -34,7 +26,7 @@ namespace Turismo.Tests
                 Assert.Empty(grid.Coluna(1));
 
                 form.Campo<RadioButton>("rbJuridica").Checked = true;
-                Preencher(form, "txtNome", "VIAÇÃO EXEMPLO LTDA", "txtCnpj", "12.345.678/0001-90", "txtEndereco", "RUA DAS FLORES",
+                form.Preencher("txtNome", "VIAÇÃO EXEMPLO LTDA", "txtCnpj", "12.345.678/0001-90", "txtEndereco", "RUA DAS FLORES",
                     "txtNumero", "100", "txtCidade", "ARAUCÁRIA", "txtUf", "PR", "txtResponsavel1Nome", "ANA", "txtFoneComercial", "41 3333-1111");
                 form.Campo<DateTimePicker>("dtResponsavel1Nascto").Value = new DateTime(1980, 3, 15);
                 form.Campo<ComboBox>("comboModoContato").Text = "E-MAIL";
@@ -87,7 +79,7 @@ namespace Turismo.Tests
                 form.Campo<Button>("btnItinerario").PerformClick();
                 Assert.Equal("Necessário gravar o Destino antes do itinerário...", msg.Ultima);
 
-                Preencher(form, "txtDestino", "FOZ DO IGUAÇU", "txtUf", "PR", "txtPais", "BRASIL", "txtKms", "640");
+                form.Preencher("txtDestino", "FOZ DO IGUAÇU", "txtUf", "PR", "txtPais", "BRASIL", "txtKms", "640");
                 Gravar(form);
                 Assert.Equal("OK! Destino gravado com sucesso...", msg.Ultima);
                 foreach (string local in new[] { "CURITIBA", "CASCAVEL", "FOZ DO IGUAÇU" })
@@ -135,7 +127,7 @@ namespace Turismo.Tests
                 using (FrmFilial form = new FrmFilial())
                 {
                     form.Show();
-                    Preencher(form, "txtFilial", "ARAUCÁRIA", "txtCnpj", "98.765.432/0001-10", "txtEndereco", "AV. DAS ARAUCÁRIAS",
+                    form.Preencher("txtFilial", "ARAUCÁRIA", "txtCnpj", "98.765.432/0001-10", "txtEndereco", "AV. DAS ARAUCÁRIAS",
                         "txtNumero", "2000", "txtCidade", "ARAUCÁRIA", "txtUf", "PR", "txtFone", "41 3642-0000", "txtComissao", "2,5");
                     Gravar(form);
                     Assert.Equal("OK! Filial gravada com sucesso...", msg.Ultima);

@@ -11,14 +11,6 @@ namespace Turismo.Tests
     {
         public FrotaTests(ServidorSql servidor) { }
 
-        static void Preencher(Form form, params string[] campos)
-        {
-            for (int i = 0; i < campos.Length; i += 2)
-            {
-                form.Campo<TextBox>(campos[i]).Text = campos[i + 1];
-            }
-        }
-
         [Fact]
         public void CadastraTipoEVeiculoComAcessoriosAlteraELocaliza()
         {
@@ -40,7 +32,7 @@ namespace Turismo.Tests
                     form.Show();
                     DataGridView grid = form.Campo<DataGridView>("dataGridView1");
                     CheckedListBox acessorios = form.Campo<CheckedListBox>("chkAcessorios");
-                    Preencher(form, "txtCarro", "12", "txtMarca", "MERCEDES", "txtModelo", "O500", "txtAno", "2015",
+                    form.Preencher("txtCarro", "12", "txtMarca", "MERCEDES", "txtModelo", "O500", "txtAno", "2015",
                         "txtLotacao", "46", "txtPlaca", "ABC1D23", "txtUf", "PR");
                     Assert.Equal("ÔNIBUS LEITO", form.Campo<ComboBox>("comboTipo").Text);
                     acessorios.SetItemChecked(acessorios.Items.IndexOf("AR CONDICIONADO"), true);
@@ -70,7 +62,7 @@ namespace Turismo.Tests
                     }
 
                     form.Campo<Button>("btnNovo").PerformClick();
-                    Preencher(form, "txtMarca", "VOLVO");
+                    form.Preencher("txtMarca", "VOLVO");
                     form.Campo<Button>("btnGravar").PerformClick();
                     Assert.Equal("Necessário especificar o número da Frota...", msg.Ultima);
                     Assert.Single(new Carro().listar("", ""));
@@ -95,7 +87,7 @@ namespace Turismo.Tests
                 form.Campo<Button>("btnGravar").PerformClick();
                 Assert.Equal("Necessário especificar o Nome do Motorista...", msg.Ultima);
 
-                Preencher(form, "txtNome", "JOÃO DA SILVA", "txtCnh", "01234567890", "txtCategoria", "D", "txtFone", "41 3333-0000");
+                form.Preencher("txtNome", "JOÃO DA SILVA", "txtCnh", "01234567890", "txtCategoria", "D", "txtFone", "41 3333-0000");
                 form.Campo<DateTimePicker>("dtCnhVencto").Value = new DateTime(2028, 1, 31);
                 form.Campo<DateTimePicker>("dtSaudeVencto").Value = new DateTime(2027, 6, 30);
                 form.Campo<ComboBox>("comboFilial").Text = "ARAUCÁRIA";
