@@ -2,7 +2,6 @@
 // (o protocolo que o SqlClient fala) em 127.0.0.1 que entrega cada comando ao SQLite.
 // Uso: SqlServer <porta|0> <arquivo.db> <esquema.sql> <usuario> <senha>
 using System;
-using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;

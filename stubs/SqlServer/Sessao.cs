@@ -202,14 +202,9 @@ namespace Turismo.Stubs.SqlServer
             return Encoding.Unicode.GetString(d, inicio, n * 2);
         }
 
-        static int PularCabecalhos(byte[] d)
-        {
-            return BitConverter.ToInt32(d, 0);
-        }
-
         void Lote(byte[] d)
         {
-            int inicio = PularCabecalhos(d);
+            int inicio = BitConverter.ToInt32(d, 0); // ALL_HEADERS: o tamanho vem primeiro
             string sql = Encoding.Unicode.GetString(d, inicio, d.Length - inicio);
             Executar(sql, new Dictionary<string, object>(), false);
         }
@@ -217,7 +212,7 @@ namespace Turismo.Stubs.SqlServer
         void Rpc(byte[] d)
         {
             BinaryReader r = new BinaryReader(new MemoryStream(d));
-            r.ReadBytes(PularCabecalhos(d));
+            r.ReadBytes(BitConverter.ToInt32(d, 0)); // ALL_HEADERS
             ushort nome = r.ReadUInt16();
             string proc = nome == 0xFFFF ? "#" + r.ReadUInt16() : Encoding.Unicode.GetString(r.ReadBytes(nome * 2));
             r.ReadUInt16();
