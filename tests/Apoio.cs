@@ -109,7 +109,12 @@ namespace Turismo.Tests
     {
         public static T Campo<T>(this Form form, string nome)
         {
-            return (T)form.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+            Type tipo = form.GetType();
+            while (tipo.GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null)
+            {
+                tipo = tipo.BaseType;
+            }
+            return (T)tipo.GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
         public static void Preencher(this Form form, params string[] campos)
@@ -131,6 +136,22 @@ namespace Turismo.Tests
             grid.CurrentCell = grid.Rows[linha].Cells[1];
             typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, linha) });
+        }
+
+        // Quando a tela T abrir (um localizador em ShowDialog, por exemplo), faz nela o que o usuário faria.
+        public static void AoAbrir<T>(Action<T> acao) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form != null)
+                {
+                    timer.Dispose();
+                    acao(form);
+                }
+            };
+            timer.Start();
         }
 
         public static List<string> Coluna(this DataGridView grid, int coluna)
