@@ -154,9 +154,78 @@ namespace Turismo.Tests
             timer.Start();
         }
 
+        // O que o substituto do ReportViewer mostra: a grade de um conjunto de dados e o texto dos parâmetros.
+        public static DataGridView Grade(this Form form, string conjunto) => (DataGridView)form.Campo<Control>("reportViewer1").Controls[conjunto];
+
+        public static string Parametros(this Form form) => form.Campo<Control>("reportViewer1").Controls["parametros"].Text;
+
         public static List<string> Coluna(this DataGridView grid, int coluna)
         {
             return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[coluna].Value)).ToList();
+        }
+    }
+
+    // Contratos de janeiro/2027 gravados pelas entidades do programa, para os relatórios e impressões:
+    // dois clientes, dois carros, dois motoristas; os contratos 1 e 2 confirmados, o 3 não; despesas
+    // nos contratos 1 e 2, um recibo no 1 e um coordenador de vendas.
+    static class Cenario
+    {
+        internal static Cliente NovoCliente(string nome, int tipo, DateTime nascto, string email)
+        {
+            return new Cliente { nome = nome, tipo = tipo, dataCad = DateTime.Now, nascto = nascto, responsavel1Nascto = DateTime.Today,
+                responsavel2Nascto = DateTime.Today, cpf = "", cnpj = "", inscEstadual = "", endereco = "RUA DAS FLORES", numero = "100",
+                complemento = "", bairro = "CENTRO", cidade = "ARAUCÁRIA", uf = "PR", cep = "83700-000", emailGeral = email, foneComercial = "41 3333-1111",
+                foneResidencial = "", foneCelular = "", responsavel1Nome = "", responsavel1Email = "", responsavel1Fone = "", responsavel2Nome = "",
+                responsavel2Email = "", responsavel2Fone = "", observacoes = "", bloqueadoMotivo = "", modoContato = "" };
+        }
+
+        public static void ContratosDeJaneiro()
+        {
+            if (new Contrato().listarContratos("", "").Count > 0)
+            {
+                return;
+            }
+            new CarroTipo().insert(new CarroTipo { tipo = "ÔNIBUS" });
+            new CarroTipo().insert(new CarroTipo { tipo = "MICRO" });
+            List<CarroTipo> tipos = new CarroTipo().listar();
+            new Carro().insert(new Carro { carro = 12, marca = "MERCEDES", modelo = "O500", placa = "ABC1D23", uf = "PR", carroceria = "", idTipo = tipos.Single(t => t.tipo == "ÔNIBUS").id });
+            new Carro().insert(new Carro { carro = 20, marca = "VOLARE", modelo = "W9", placa = "XYZ9A87", uf = "PR", carroceria = "", idTipo = tipos.Single(t => t.tipo == "MICRO").id });
+            Cliente empresa = NovoCliente("VIAÇÃO EXEMPLO LTDA", 2, new DateTime(1990, 6, 1), "contato@exemplo.com.br");
+            empresa.responsavel1Nome = "MARIA LIMA";
+            empresa.responsavel1Nascto = new DateTime(1975, 1, 28);
+            new Cliente().insert(empresa);
+            new Cliente().insert(NovoCliente("ANA SOUZA", 1, new DateTime(1980, 1, 15), "ana@exemplo.com.br"));
+            new Destino().insert(new Destino { destino = "FOZ DO IGUAÇU", pais = "BRASIL", uf = "PR", kms = 640, observacao = "" });
+            new Destino().insert(new Destino { destino = "CURITIBA", pais = "BRASIL", uf = "PR", kms = 30, observacao = "" });
+            foreach (string nome in new[] { "JOÃO SILVA", "PEDRO COSTA" })
+            {
+                new Motorista().insert(new Motorista { nome = nome, cnh = "", cnhCategoria = "D", cnhVencto = DateTime.Today, escala = "A",
+                    saudeVencto = DateTime.Today, admissao = DateTime.Today, observacao = "" });
+            }
+            new Usuarios().insert(new Usuarios { usuario = "CARLA", senha = "carla", setor = "VENDAS", vendas = 1, vendasCoord = 1 });
+            new ComissaoValor().update(new ComissaoValor { tt = 2, tt_transfer = 1, transfer = 10, coordenador = 0.1 });
+
+            int empresaId = new Cliente().listarNome("EXEMPLO").Single().id, anaId = new Cliente().listarNome("ANA").Single().id;
+            int foz = new Destino().listarDestino("FOZ").Single().id, curitiba = new Destino().listarDestino("CURITIBA").Single().id;
+            List<Motorista> motoristas = new Motorista().listar("", "order by nome");
+            Contrato contrato = new Contrato();
+            contrato.insert(new Contrato { id = 1, contrato = 1, tipoComissao = 1, idCliente = empresaId, idDestino = foz, carro = 12, situacao = "CONFIRMADA",
+                dataSolicitacao = new DateTime(2026, 12, 1), dataSaida = new DateTime(2027, 1, 10), dataRetorno = new DateTime(2027, 1, 12),
+                valorCombinado = 5000, emissor = "GERENTE", responsavel = "MARIA LIMA", kms = 640, kmsRodados = 1300, segmento = "EMPRESA", motivoViagem = "TURISMO",
+                tipoViagem = "EXCURSÃO", viagem1 = 1, idMotorista1 = motoristas[0].id, motorista1 = motoristas[0].nome, comissaoMot1 = 150,
+                idMotorista2 = motoristas[1].id, motorista2 = motoristas[1].nome, comissaoMot2 = 100, motorista1F08 = "Sim", motorista1Proced = "Não", motorista1Verif = "Sim" });
+            contrato.insert(new Contrato { id = 2, contrato = 2, tipoComissao = 1, idCliente = anaId, idDestino = curitiba, carro = 20, situacao = "CONFIRMADA",
+                dataSolicitacao = new DateTime(2026, 12, 5), dataSaida = new DateTime(2027, 1, 20), dataRetorno = new DateTime(2027, 1, 20),
+                valorCombinado = 1000, emissor = "CARLA", kmsRodados = 100, segmento = "ESCOLAR", motivoViagem = "FORMATURA", tipoViagem = "FRETAMENTO",
+                idMotorista1 = motoristas[1].id, motorista1 = motoristas[1].nome, comissaoMot1 = 80 });
+            contrato.insert(new Contrato { id = 3, contrato = 0, tipoComissao = 1, idCliente = empresaId, idDestino = curitiba, carro = 12, situacao = "SOLICITAÇÃO",
+                dataSolicitacao = new DateTime(2026, 12, 10), dataSaida = new DateTime(2027, 1, 25), dataRetorno = new DateTime(2027, 1, 25),
+                valorCombinado = 800, emissor = "GERENTE", reabrirLicenca = 1 });
+            new Despesas().insert(new Despesas { contrato = 1, data = new DateTime(2027, 1, 11), item = "PEDÁGIO", descricao = "BR-277", notaf = "123", motorista = motoristas[0].nome, valor = 45.5 });
+            new Despesas().insert(new Despesas { contrato = 1, data = new DateTime(2027, 1, 11), item = "COMBUSTÍVEL", descricao = "POSTO", notaf = "", motorista = motoristas[0].nome, valor = 300 });
+            new Despesas().insert(new Despesas { contrato = 2, data = new DateTime(2027, 1, 20), item = "PEDÁGIO", descricao = "BR-376", notaf = "", motorista = motoristas[1].nome, valor = 20 });
+            new Pagamentos().insert(new Pagamentos { contrato = 1, data = new DateTime(2027, 1, 10), valor = 2000, formaPagto = "PIX", referente = "ENTRADA" });
+            new Suprimentos().insert(new Suprimentos { suprimento = "ÁGUA MINERAL", tipo = 2, qtde = "24" });
         }
     }
 }

@@ -130,7 +130,7 @@ namespace Turismo.Entidades
             string sql = "select d.id, d.contrato, d.descricao, d.notaf, d.valor, d.motorista, d.data, d.item";
             sql += ", c.datasaida, c.carro, e.destino";
             sql += " from despesas d";
-            sql += " left join contratos c on d.contrato = c.contrato";
+            sql += " left join contratos c on d.contrato = c.id";
             sql += " left join destinos e on c.iddestino = e.id";
             sql += condicao + order;
             try
