@@ -147,11 +147,25 @@ namespace Turismo.Tests
                 T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
                 if (form != null)
                 {
+                    timer.Stop();
                     timer.Dispose();
                     acao(form);
                 }
             };
             timer.Start();
+        }
+
+        // Clica no botão que abre o localizador T, procura o texto e escolhe a primeira linha.
+        public static void Escolher<T>(this Form tela, string botao, string busca) where T : Form
+        {
+            AoAbrir<T>(f => { f.Campo<TextBox>("txtLocalizar").Text = busca; f.Campo<DataGridView>("dataGridView1").ClicarDuas(0); });
+            tela.Campo<Button>(botao).PerformClick();
+        }
+
+        // Sai do campo: o evento Validated do controle.
+        public static void Validar(this Control campo)
+        {
+            typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(campo, new object[] { EventArgs.Empty });
         }
 
         // O que o substituto do ReportViewer mostra: a grade de um conjunto de dados e o texto dos parâmetros.

@@ -110,22 +110,11 @@ namespace Turismo.Tests
             }
         }
 
-        static void Escolher(Form agenda, string botao, string busca)
-        {
-            if (botao == "btnCarro")
-                Tela.AoAbrir<FrmCarroLocalizar>(f => { f.Campo<TextBox>("txtLocalizar").Text = busca; f.Campo<DataGridView>("dataGridView1").ClicarDuas(0); });
-            else if (botao == "btnCliente")
-                Tela.AoAbrir<FrmClienteLocalizar>(f => { f.Campo<TextBox>("txtLocalizar").Text = busca; f.Campo<DataGridView>("dataGridView1").ClicarDuas(0); });
-            else
-                Tela.AoAbrir<FrmDestinoLocalizar>(f => { f.Campo<TextBox>("txtLocalizar").Text = busca; f.Campo<DataGridView>("dataGridView1").ClicarDuas(0); });
-            agenda.Campo<Button>(botao).PerformClick();
-        }
-
         static void Reservar(FrmAgenda form, DateTime saida, DateTime retorno)
         {
-            Escolher(form, "btnCliente", "exemplo");
-            Escolher(form, "btnDestino", "foz");
-            Escolher(form, "btnCarro", "12");
+            form.Escolher<FrmClienteLocalizar>("btnCliente", "exemplo");
+            form.Escolher<FrmDestinoLocalizar>("btnDestino", "foz");
+            form.Escolher<FrmCarroLocalizar>("btnCarro", "12");
             form.Campo<DateTimePicker>("dtSaida").Value = saida;
             form.Campo<DateTimePicker>("dtRetorno").Value = retorno;
             form.Campo<Button>("btnGravar").PerformClick();
