@@ -241,5 +241,21 @@ namespace Turismo.Tests
             new Pagamentos().insert(new Pagamentos { contrato = 1, data = new DateTime(2027, 1, 10), valor = 2000, formaPagto = "PIX", referente = "ENTRADA" });
             new Suprimentos().insert(new Suprimentos { suprimento = "ÁGUA MINERAL", tipo = 2, qtde = "24" });
         }
+    
+        // Os cadastros do transfer: contratante, agência, a saída do navio, o serviço e o tipo de passagem.
+        public static void Transfer()
+        {
+            if (new T_Agencia().listar().Count > 0)
+            {
+                return;
+            }
+            new T_Agencia().insert(new T_Agencia { nome = "MAR AZUL TURISMO", endereco = "AV. ANA COSTA, 10", cidade = "SANTOS", uf = "SP", cnpj = "11.222.333/0001-44", agente = "RITA", observacoes = "", comissao = 10 });
+            new T_Navio().insert(new T_Navio { navio = "COSTA FAVOLOSA", roteiro = "SANTOS - BÚZIOS - SANTOS", idAgencia = new T_Agencia().listar().Single().id,
+                data_saida = new DateTime(2027, 1, 20), hora_saida = "10:00", data_volta = new DateTime(2027, 1, 27), hora_volta = "08:00", porto = "SANTOS", ativo = 1 });
+            new T_Contratante().insert(new T_Contratante { tipo = 1, nome = "PAULO SOUZA", nascto = new DateTime(1970, 3, 3), cpf = "123.456.789-00", cpf_cnpj = "123.456.789-00", fone_celular = "41 99999-1111" });
+            new T_Servico().insert(new T_Servico { servico = "PORTO DE SANTOS", embarqueLocal = "RODOFERROVIÁRIA", embarqueApresentacao = "04:30", embarqueSaida = "05:00",
+                retornoLocal = "PORTO DE SANTOS", retornoApresentacao = "11:30", retornoSaida = "12:00", saidaLocal = 1 });
+            new T_Passagem().insert(new T_Passagem { descricao = "IDA E VOLTA", valor = 180 });
+        }
     }
 }

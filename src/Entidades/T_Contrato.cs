@@ -293,7 +293,7 @@ namespace Turismo.Entidades
 
                 while (reader.Read())
                 {
-                    Codigo = Convert.ToInt32(reader["contrato"]) + 1;
+                    Codigo = (reader["contrato"] == DBNull.Value ? 0 : Convert.ToInt32(reader["contrato"])) + 1;
                 }
                 conexao.Desconectar();
                 return Codigo;
@@ -316,7 +316,7 @@ namespace Turismo.Entidades
 
                 while (reader.Read())
                 {
-                    Codigo = Convert.ToInt32(reader["id"]) + 1;
+                    Codigo = (reader["id"] == DBNull.Value ? 0 : Convert.ToInt32(reader["id"])) + 1;
                 }
                 conexao.Desconectar();
                 return Codigo;
