@@ -15,7 +15,7 @@ namespace Turismo
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             conectar();
-            Application.Run(new FrmAcessorios());
+            Application.Run(new FrmMenuP());
         }
 
         // Lê as configurações de BD.mdb e monta a conexão com o SQL Server que as entidades usam.

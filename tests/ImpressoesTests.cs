@@ -92,7 +92,7 @@ namespace Turismo.Tests
             Contrato contrato = new Contrato();
             contrato.GravaMontagem(0, "ENVIADO p/ Montagem - 05/01/2027 10:00:00, \n", 2);
             Perfil.usuario = "MONTADOR";
-            Perfil.montagem = false;
+            Perfil.montagem = Perfil.financeiro = Perfil.trafego = false;
             using (FrmConferencia form = new FrmConferencia())
             {
                 form.Show();

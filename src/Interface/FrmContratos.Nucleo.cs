@@ -39,6 +39,9 @@ namespace Turismo.Interface
             cboTipoViagem.Items.AddRange(new TipoViagem().listar("order by tipo").Select(t => t.tipo).ToArray());
             cboSuprimento.DataSource = new Suprimentos().listar("");
             cboSuprimento.DisplayMember = "suprimento";
+            // no Mono o DateTimePicker só tem texto depois de criada a alça, e as abas escondidas não a criam
+            IntPtr alca = txtDespData.Handle;
+            alca = dtReciboData.Handle;
             contratoNovo();
             editarDados(false);
         }

@@ -55,6 +55,7 @@ namespace Turismo.Interface
             this.contratantesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.contratantesToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.naviosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.agenciaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.serviçosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tiposDePassagensToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
@@ -416,6 +417,7 @@ namespace Turismo.Interface
             // 
             this.contratantesToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.contratantesToolStripMenuItem1,
+            this.agenciaToolStripMenuItem,
             this.naviosToolStripMenuItem,
             this.serviçosToolStripMenuItem,
             this.tiposDePassagensToolStripMenuItem,
@@ -436,6 +438,15 @@ namespace Turismo.Interface
             this.contratantesToolStripMenuItem1.Size = new System.Drawing.Size(204, 22);
             this.contratantesToolStripMenuItem1.Text = "Contratantes/Agências";
             this.contratantesToolStripMenuItem1.Click += new System.EventHandler(this.contratantesToolStripMenuItem1_Click);
+            // 
+            // agenciaToolStripMenuItem
+            // 
+            this.agenciaToolStripMenuItem.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(55)))), ((int)(((byte)(71)))), ((int)(((byte)(79)))));
+            this.agenciaToolStripMenuItem.Image = global::Turismo.Properties.Resources._30;
+            this.agenciaToolStripMenuItem.Name = "agenciaToolStripMenuItem";
+            this.agenciaToolStripMenuItem.Size = new System.Drawing.Size(204, 22);
+            this.agenciaToolStripMenuItem.Text = "Agências";
+            this.agenciaToolStripMenuItem.Click += new System.EventHandler(this.agenciaToolStripMenuItem_Click);
             // 
             // naviosToolStripMenuItem
             // 
@@ -757,6 +768,7 @@ namespace Turismo.Interface
         private System.Windows.Forms.ToolStripMenuItem contratantesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem contratantesToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem naviosToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem agenciaToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem contratosToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripMenuItem itensDoContratoToolStripMenuItem;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using AutoUpdaterDotNET;
-using Turismo.Teste;
 using Turismo.Transfer;
 
 namespace Turismo.Interface
@@ -109,20 +108,6 @@ namespace Turismo.Interface
 
         }
 
-        private void relatoriosToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            if (Application.OpenForms.OfType<Turismo.Interface.FrmCarroRelatorio>().Count() > 0)
-            {
-                MessageBox.Show("Item já está aberto!", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-            else
-            {
-                var Interface = new FrmCarroRelatorio();
-                Interface.MdiParent = this;
-                Interface.Show();
-            }
-        }
-
         private void motoristasToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (Application.OpenForms.OfType<Turismo.Interface.FrmMotorista>().Count() > 0)
@@ -191,34 +176,6 @@ namespace Turismo.Interface
                     Interface.MdiParent = this;
                     Interface.Show();
                 }
-            }
-        }
-
-        private void relatorioTesteToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            if (Application.OpenForms.OfType<Turismo.Teste.FrmReport>().Count() > 0)
-            {
-                MessageBox.Show("Item já está aberto!", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-            else
-            {
-                var Interface = new FrmReport();
-                Interface.MdiParent = this;
-                Interface.Show();
-            }
-        }
-
-        private void relatorio2ToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            if (Application.OpenForms.OfType<Turismo.Teste.FrmReport2>().Count() > 0)
-            {
-                MessageBox.Show("Item já está aberto!", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-            else
-            {
-                var Interface = new FrmReport2();
-                Interface.MdiParent = this;
-                Interface.Show();
             }
         }
 

@@ -32,6 +32,8 @@ namespace Turismo.Transfer
             cboPassagem.ValueMember = "id";
             cboPassagem.DisplayMember = "descricao";
             txtId.Text = txtContrato.Text = "0";
+            // no Mono o DateTimePicker só tem texto depois de criada a alça, e as abas escondidas não a criam
+            IntPtr alca = dtReciboData.Handle;
             limpar.MudarButton(this, true);
         }
 
