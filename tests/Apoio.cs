@@ -125,6 +125,16 @@ namespace Turismo.Tests
             }
         }
 
+        public static void Clicar(this Form form, string botao) => form.Campo<Button>(botao).PerformClick();
+
+        public static void Aba(this Form form, string aba) => form.Campo<TabControl>("tabControl1").SelectedTab = form.Campo<TabPage>(aba);
+
+        public static void Periodo(this Form form, DateTime inicio, DateTime fim)
+        {
+            form.Campo<DateTimePicker>("txtDataInicial").Value = inicio;
+            form.Campo<DateTimePicker>("txtDataFinal").Value = fim;
+        }
+
         public static void ClicarCelula(this DataGridView grid, int coluna, int linha)
         {
             typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
@@ -171,7 +181,7 @@ namespace Turismo.Tests
         // O que o substituto do ReportViewer mostra: a grade de um conjunto de dados e o texto dos parâmetros.
         public static DataGridView Grade(this Form form, string conjunto) => (DataGridView)form.Campo<Control>("reportViewer1").Controls[conjunto];
 
-        public static string Parametros(this Form form) => form.Campo<Control>("reportViewer1").Controls["parametros"].Text;
+        public static string Parametros(this Form form) => form.Campo<Control>("reportViewer1").Controls["parametros"]?.Text;
 
         public static List<string> Coluna(this DataGridView grid, int coluna)
         {

@@ -22,8 +22,6 @@ namespace Turismo.Tests
             Perfil.usuario = "VENDEDOR";
         }
 
-        static void Clicar(Form form, string botao) => form.Campo<Button>(botao).PerformClick();
-
         // Localizar: filtra na tela de busca, escolhe o registro id e fecha; devolve quantas linhas o filtro deixou.
         static int Localizar(FrmContratos form, int id, Action<Form> filtrar = null)
         {
@@ -36,7 +34,7 @@ namespace Turismo.Tests
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells[0].Value) == id).Cells[1];
                 f.Close();
             });
-            Clicar(form, "btnLocalizar");
+            form.Clicar("btnLocalizar");
             Assert.Equal(id.ToString(), form.Campo<TextBox>("txtId").Text);
             return linhas;
         }
@@ -56,8 +54,8 @@ namespace Turismo.Tests
             using (FrmContratos form = new FrmContratos())
             {
                 form.Show();
-                Clicar(form, "btnNovo");
-                Clicar(form, "btnSalvar");
+                form.Clicar("btnNovo");
+                form.Clicar("btnSalvar");
                 Assert.Equal("Necessário informar Cliente e Destino...", msg.Ultima);
                 form.Escolher<FrmClienteLocalizar>("btnCliente", "exemplo");
                 form.Escolher<FrmDestinoLocalizar>("btnDestino", "foz");
@@ -69,7 +67,7 @@ namespace Turismo.Tests
                 form.Campo<DateTimePicker>("dtDataRetorno").Value = new DateTime(2027, 1, 12);
                 form.Campo<ComboBox>("txtSituacao").Text = "CONFIRMADA";
                 form.Preencher("txtValorCombinado", "5.000,00");
-                Clicar(form, "btnSalvar");
+                form.Clicar("btnSalvar");
                 Assert.Equal("OK! Contrato gravado com sucesso...", msg.Ultima);
                 Assert.Equal(new[] { "R$ 5.000,00", "640", "ÔNIBUS - ABC1D23", "MARIA LIMA" },
                     new[] { "txtValorCombinado", "txtKmsProgramado", "txtCarroDesc", "txtResponsavel" }.Select(c => form.Campo<TextBox>(c).Text));
@@ -78,8 +76,8 @@ namespace Turismo.Tests
                 Assert.Equal(new object[] { 3, 12, "PEDRO COSTA", new Filial().listar().Single().id, "VENDEDOR", "CONFIRMADA" },
                     new object[] { salvo.contrato, salvo.carro, salvo.motorista2, salvo.idFilial, salvo.emissor, salvo.situacao });
 
-                Clicar(form, "btnNovo");
-                Clicar(form, "btnCancelar");
+                form.Clicar("btnNovo");
+                form.Clicar("btnCancelar");
                 Assert.Equal(3, Localizar(form, id, f => f.Campo<TextBox>("txtCliente").Text = "exemplo"));
                 Assert.Equal("FOZ DO IGUAÇU", form.Campo<TextBox>("txtDestino").Text);
                 Assert.Equal(2, Localizar(form, id, f => f.Campo<TextBox>("txtDestino").Text = "foz"));
@@ -102,13 +100,13 @@ namespace Turismo.Tests
             using (Mensagens msg = new Mensagens(DialogResult.Yes))
             using (FrmContratos form = Abrir(1))
             {
-                Clicar(form, "btnCopiar");
+                form.Clicar("btnCopiar");
                 Assert.Equal("Ok, Nova solicitação foi criada a partir do Registro Nº 1", msg.Ultima);
                 Assert.Equal("Solicitação criada a partir do Registro: 1 - Contrato: 1", form.Campo<TextBox>("txtObservacoes").Text);
                 Assert.Equal(new[] { "0", "VENDEDOR", "VIAÇÃO EXEMPLO LTDA" }, new[] { "txtId", "txtEmissor", "txtNome" }.Select(c => form.Campo<TextBox>(c).Text));
                 Assert.False(form.Campo<CheckBox>("chkViagem1").Checked);
                 Assert.Empty(form.Campo<DataGridView>("dataGridDespesas").Rows);
-                Clicar(form, "btnSalvar");
+                form.Clicar("btnSalvar");
                 Contrato copia = new Contrato().carregar(int.Parse(form.Campo<TextBox>("txtId").Text));
                 Assert.NotEqual(1, copia.id);
                 Assert.Equal(new object[] { 5000.0, "JOÃO SILVA", "VENDEDOR", 0, "Solicitação criada a partir do Registro: 1 - Contrato: 1" },
@@ -117,16 +115,14 @@ namespace Turismo.Tests
             }
         }
 
-        static void Aba(Form form, string aba) => form.Campo<TabControl>("tabControl1").SelectedTab = form.Campo<TabPage>(aba);
-
         static void Despesa(FrmContratos form, DateTime data, string valor, string motorista = "PEDRO COSTA")
         {
-            Aba(form, "tabDespesas");
+            form.Aba("tabDespesas");
             form.Campo<ComboBox>("cboDespesasItens").Text = "PEDÁGIO";
             form.Campo<DateTimePicker>("txtDespData").Value = data;
             form.Campo<ComboBox>("cboDespMotoristas").Text = motorista;
             form.Preencher("txtDescricaoDespesa", "BR-376", "txtDespValor", valor);
-            Clicar(form, "btnDespAdicionar");
+            form.Clicar("btnDespAdicionar");
         }
 
         [Fact]
@@ -180,14 +176,14 @@ namespace Turismo.Tests
             using (FrmContratos form = Abrir(2))
             {
                 DataGridView grid = form.Campo<DataGridView>("dataGridRecibos");
-                Aba(form, "tabRecibos");
+                form.Aba("tabRecibos");
                 form.Campo<DateTimePicker>("dtReciboData").Value = new DateTime(2027, 1, 20);
                 form.Campo<DateTimePicker>("dtReciboData").Validar();
                 form.Preencher("txtReciboValor", "2000", "txtReciboFormaPagto", "PIX", "txtReciboReferente", "ENTRADA");
                 form.Campo<TextBox>("txtReciboValor").Validar();
                 Assert.Equal(new[] { "R$ 2.000,00", "dois mil reais", "Araucária, 20 de janeiro de 2027" },
                     new[] { "txtReciboValor", "txtReciboValorExtenso", "txtReciboDataExtenso" }.Select(c => form.Campo<TextBox>(c).Text));
-                Clicar(form, "btnRecibosAdicionar");
+                form.Clicar("btnRecibosAdicionar");
                 Assert.Equal(new[] { "ENTRADA" }, grid.Coluna(3));
                 Assert.Equal("R$ 2.000,00", form.Campo<TextBox>("txtValorPago").Text);
                 Assert.Equal(2000, new Contrato().carregar(2).valorPago);
@@ -210,11 +206,11 @@ namespace Turismo.Tests
         {
             using (FrmContratos form = Abrir(1))
             {
-                Aba(form, "tabConferencias");
+                form.Aba("tabConferencias");
                 foreach (string setor in new[] { "Montagem", "Financeiro", "Trafego" })
                 {
-                    Clicar(form, "btn" + setor);
-                    Clicar(form, "btn" + setor);
+                    form.Clicar("btn" + setor);
+                    form.Clicar("btn" + setor);
                     string[] linhas = form.Campo<TextBox>("txt" + setor).Text.Split('\n');
                     Assert.Equal(3, linhas.Length);
                     Assert.StartsWith("ENVIADO p/ " + (setor == "Trafego" ? "Tráfego" : setor) + " - ", linhas[1]);
@@ -230,7 +226,7 @@ namespace Turismo.Tests
         static string Aberto<T>() where T : Form
         {
             T form = Application.OpenForms.OfType<T>().SingleOrDefault() ?? throw new InvalidOperationException(typeof(T).Name + " não abriu");
-            string parametros = form.Campo<Control>("reportViewer1").Controls["parametros"]?.Text;
+            string parametros = form.Parametros();
             form.Close();
             return parametros;
         }
@@ -242,44 +238,44 @@ namespace Turismo.Tests
             {
                 using (FrmContratos form = Abrir(3))
                 {
-                    Aba(form, "tabImpressoes");
+                    form.Aba("tabImpressoes");
                     foreach (string botao in new[] { "btnContrato", "btnContratoAgencia", "btnRelatorioViagem", "btnRelatorioAgencia" })
                     {
-                        Clicar(form, botao);
+                        form.Clicar(botao);
                         Assert.Equal("Viagem não foi confirmada...", msg.Ultima);
                     }
                 }
                 using (FrmContratos form = Abrir(1))
                 {
-                    Aba(form, "tabImpressoes");
-                    Clicar(form, "btnContrato");
+                    form.Aba("tabImpressoes");
+                    form.Clicar("btnContrato");
                     Assert.Equal("Necessário selecionar filial...", msg.Ultima);
-                    Clicar(form, "btnEditar");
-                    Aba(form, "tabDados");
+                    form.Clicar("btnEditar");
+                    form.Aba("tabDados");
                     form.Campo<ComboBox>("cboFilial").Text = "ARAUCÁRIA";
-                    Clicar(form, "btnSalvar");
-                    Aba(form, "tabImpressoes");
-                    Clicar(form, "btnContrato");
+                    form.Clicar("btnSalvar");
+                    form.Aba("tabImpressoes");
+                    form.Clicar("btnContrato");
                     Assert.Contains("empresa: ARAUCÁRIA", Aberto<FrmContratosViagContrato>());
-                    Clicar(form, "btnContratoAgencia");
+                    form.Clicar("btnContratoAgencia");
                     Assert.Contains("valor: R$ 0,00", Aberto<FrmContratosViagContrato>());
-                    Clicar(form, "btnRelatorioViagem");
+                    form.Clicar("btnRelatorioViagem");
                     Assert.Contains("motorista1: JOÃO SILVA", Aberto<FrmContratosViagRelatorio>());
-                    Clicar(form, "btnRelatorioAgencia");
+                    form.Clicar("btnRelatorioAgencia");
                     Assert.Contains("cliente: VIAÇÃO EXEMPLO LTDA", Aberto<FrmContratosViagRelatorio>());
-                    Aba(form, "tabDespesas");
-                    Clicar(form, "btnAcertoRel");
+                    form.Aba("tabDespesas");
+                    form.Clicar("btnAcertoRel");
                     Assert.Contains("valorTotal1: " + form.Campo<TextBox>("txtDespesaTotal1").Text, Aberto<FrmContratosAcertoV>());
-                    Aba(form, "tabImpressoes");
-                    Clicar(form, "brnRelDestino");
+                    form.Aba("tabImpressoes");
+                    form.Clicar("brnRelDestino");
                     Aberto<FrmContratosRelatorio01>();
-                    Clicar(form, "btnRelatorios02");
+                    form.Clicar("btnRelatorios02");
                     Aberto<FrmContratosRelatorio02>();
-                    Clicar(form, "btnRelatorios03");
+                    form.Clicar("btnRelatorios03");
                     Aberto<FrmContratosRelatorio03>();
-                    Clicar(form, "btnOrdemServico");
+                    form.Clicar("btnOrdemServico");
                     Aberto<FrmContratosRelOrdem>();
-                    Clicar(form, "btnAniversariantes");
+                    form.Clicar("btnAniversariantes");
                     Aberto<FrmContratosAniver>();
                 }
             }
@@ -293,14 +289,14 @@ namespace Turismo.Tests
             {
                 Tela.AoAbrir<FrmContratosNavegar>(n =>
                 {
-                    Clicar(n, "btnProximo");
+                    n.Clicar("btnProximo");
                     Assert.StartsWith("Registro: 3 - Contrato: 0", n.Campo<Label>("lblRegistro").Text);
-                    Clicar(n, "btnAnterior");
-                    Clicar(n, "btnAnterior");
-                    Clicar(n, "btnMontagem");
+                    n.Clicar("btnAnterior");
+                    n.Clicar("btnAnterior");
+                    n.Clicar("btnMontagem");
                     n.Close();
                 });
-                Clicar(form, "btnNavegar");
+                form.Clicar("btnNavegar");
                 Assert.Equal("1", form.Campo<TextBox>("txtId").Text);
                 Assert.StartsWith("ENVIADO p/ Montagem", form.Campo<TextBox>("txtMontagem").Text);
             }

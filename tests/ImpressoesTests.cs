@@ -68,8 +68,7 @@ namespace Turismo.Tests
             using (FrmContratosRelOrdem form = new FrmContratosRelOrdem())
             {
                 form.Show();
-                form.Campo<DateTimePicker>("txtDataInicial").Value = new DateTime(2027, 1, 1);
-                form.Campo<DateTimePicker>("txtDataFinal").Value = new DateTime(2027, 1, 31);
+                form.Periodo(new DateTime(2027, 1, 1), new DateTime(2027, 1, 31));
                 form.Campo<Button>("btnRelatorio").PerformClick();
                 Assert.Equal(new[] { "1", "2" }, form.Grade("DataSet1").Coluna(0));
                 Assert.Contains("titulo: Ordens de Serviço - Período de 01/01/2027 à 31/01/2027", form.Parametros());
@@ -77,8 +76,7 @@ namespace Turismo.Tests
             using (FrmClienteRelatorio2 form = new FrmClienteRelatorio2())
             {
                 form.Show();
-                form.Campo<DateTimePicker>("txtDataInicial").Value = new DateTime(2027, 1, 1);
-                form.Campo<DateTimePicker>("txtDataFinal").Value = new DateTime(2027, 12, 31);
+                form.Periodo(new DateTime(2027, 1, 1), new DateTime(2027, 12, 31));
                 form.Campo<Button>("btnRelatorio").PerformClick();
                 Assert.Equal(new[] { "VIAÇÃO EXEMPLO LTDA", "ANA SOUZA" }, form.Grade("DataSet1").Coluna(0));
                 Assert.Equal(new[] { "2", "1" }, form.Grade("DataSet1").Coluna(1));

@@ -12,11 +12,7 @@ namespace Turismo.Tests
     {
         public RelatoriosTests(ServidorSql servidor) => Cenario.ContratosDeJaneiro();
 
-        static void Janeiro(Form form, int mes = 1)
-        {
-            form.Campo<DateTimePicker>("txtDataInicial").Value = new DateTime(2027, mes, 1);
-            form.Campo<DateTimePicker>("txtDataFinal").Value = new DateTime(2027, mes, 1).AddMonths(1).AddDays(-1);
-        }
+        static void Janeiro(Form form, int mes = 1) => form.Periodo(new DateTime(2027, mes, 1), new DateTime(2027, mes, 1).AddMonths(1).AddDays(-1));
 
         static void Clicar(Form form, string botao, params string[] marcar)
         {
@@ -24,7 +20,7 @@ namespace Turismo.Tests
             {
                 form.Campo<RadioButton>(r).Checked = true;
             }
-            form.Campo<Button>(botao).PerformClick();
+            form.Clicar(botao);
         }
 
         [Fact]

@@ -15,16 +15,12 @@ namespace Turismo.Tests
             Perfil.usuario = "VENDEDOR";
         }
 
-        static void Clicar(Form form, string botao) => form.Campo<Button>(botao).PerformClick();
-
-        static void Aba(Form form, string aba) => form.Campo<TabControl>("tabControl1").SelectedTab = form.Campo<TabPage>(aba);
-
         // Contrato novo de 05/01 para PAULO SOUZA na saída de 20/01 do COSTA FAVOLOSA, 3 passageiros a 180,00, depósito, saindo de Curitiba.
         static FrmT_Contrato NovoContrato(Mensagens msg)
         {
             FrmT_Contrato form = new FrmT_Contrato();
             form.Show();
-            Clicar(form, "btnNovo");
+            form.Clicar("btnNovo");
             form.Campo<MaskedTextBox>("txtData").Text = "05/01/2027";
             form.Campo<ComboBox>("cboContratante").Text = "PAULO SOUZA";
             form.Campo<ComboBox>("comboNavios").Text = "COSTA FAVOLOSA";
@@ -33,7 +29,7 @@ namespace Turismo.Tests
             form.Campo<TextBox>("txtValorPassag").Validar();
             form.Campo<RadioButton>("rbtDeposito").Checked = true;
             form.Campo<RadioButton>("rbtCuritiba").Checked = true;
-            Clicar(form, "btnSalvar");
+            form.Clicar("btnSalvar");
             Assert.Equal("OK! Novo registrado gravado com sucesso...", msg.Ultima);
             return form;
         }
@@ -54,14 +50,14 @@ namespace Turismo.Tests
                 Assert.Equal(new T_Contrato().listar("").Max(c => c.contrato), numero);
                 Assert.True(numero > 0);
 
-                Clicar(form, "btnNovo");
-                Clicar(form, "btnCancelar");
+                form.Clicar("btnNovo");
+                form.Clicar("btnCancelar");
                 Tela.AoAbrir<FrmT_ContratoLocalizar>(f =>
                 {
                     f.Campo<TextBox>("txtLocalizar").Text = numero.ToString();
                     f.Campo<DataGridView>("dataGridView1").ClicarDuas(0);
                 });
-                Clicar(form, "btnLocalizar");
+                form.Clicar("btnLocalizar");
                 Assert.Equal(new[] { numero.ToString(), "PAULO SOUZA", "COSTA FAVOLOSA" },
                     new[] { "txtContrato", "txtContratanteNome", "txtNavioNome" }.Select(c => form.Campo<TextBox>(c).Text));
                 Assert.True(form.Campo<RadioButton>("rbtDeposito").Checked);
@@ -74,14 +70,14 @@ namespace Turismo.Tests
             using (Mensagens msg = new Mensagens())
             using (FrmT_Contrato form = NovoContrato(msg))
             {
-                Clicar(form, "btnEditar");
+                form.Clicar("btnEditar");
                 form.Campo<RadioButton>("rbtSantos").Checked = true;
                 Tela.AoAbrir<FrmT_ContratoServicos>(f =>
                 {
                     f.Campo<TextBox>("txtLocalizar").Text = "santos";
                     f.Campo<DataGridView>("dataGridView1").ClicarDuas(0);
                 });
-                Clicar(form, "btnServicos");
+                form.Clicar("btnServicos");
                 Assert.Equal(new[] { "PORTO DE SANTOS", "05:00", "12:00" }, new[] { "txtServico", "txtEmbarqueHora", "txtRetornoHora" }.Select(c => form.Campo<TextBox>(c).Text));
                 Assert.Equal(new[] { "RODOFERROVIÁRIA", "04:30" }, new[] { form.Campo<ComboBox>("cmbEmbarqueLocal").Text, form.Campo<MaskedTextBox>("txtEmbarqueApresenta").Text });
                 Assert.True(form.Campo<RadioButton>("rbtCuritiba").Checked);
@@ -95,7 +91,7 @@ namespace Turismo.Tests
             form.Campo<CheckBox>("checkReservarPoltrona").Checked = poltrona > 0;
             form.Campo<ComboBox>("comboCarro").Text = "01";
             form.Campo<ComboBox>("comboPoltronaNumero").Text = poltrona.ToString("00");
-            Clicar(form, "btnAdicionarPassag");
+            form.Clicar("btnAdicionarPassag");
         }
 
         [Fact]
@@ -104,7 +100,7 @@ namespace Turismo.Tests
             using (Mensagens msg = new Mensagens(DialogResult.OK, DialogResult.OK, DialogResult.Yes))
             using (FrmT_Contrato form = NovoContrato(msg))
             {
-                Aba(form, "tabPassageiros");
+                form.Aba("tabPassageiros");
                 DataGridView grid = form.Campo<DataGridView>("dataGridView1");
                 // a grade de carros conta os passageiros e reservas de todos os contratos da saída
                 Func<int[]> carro1 = () => form.Campo<DataGridView>("dataGridCarros").Rows.Cast<DataGridViewRow>().Where(r => r.Cells[1].Value.ToString() == "1")
@@ -138,7 +134,7 @@ namespace Turismo.Tests
             using (Mensagens msg = new Mensagens())
             using (FrmT_Contrato form = NovoContrato(msg))
             {
-                Aba(form, "tabPassageiros");
+                form.Aba("tabPassageiros");
                 Passageiro(form, "MARIA LIMA", 7);
                 Passageiro(form, "LUCAS LIMA", 8);
                 int lucas = new T_Passageiros().listar(int.Parse(form.Campo<TextBox>("txtContrato").Text)).Single(p => p.nome == "LUCAS LIMA").id;
@@ -146,11 +142,11 @@ namespace Turismo.Tests
                 {
                     dialogo.Show();
                     dialogo.Campo<ComboBox>("comboPoltronaNumero").Text = "07";
-                    Clicar(dialogo, "btnGravar");
+                    dialogo.Clicar("btnGravar");
                     Assert.StartsWith("ERRO! Carro: 1, Poltrona: 7 já reservada", msg.Ultima);
                     dialogo.Campo<ComboBox>("comboPoltronaNumero").Text = "08";
                     dialogo.Campo<TextBox>("txtPassagNome").Text = "LUCAS LIMA JR";
-                    Clicar(dialogo, "btnGravar");
+                    dialogo.Clicar("btnGravar");
                 }
                 Assert.Equal("LUCAS LIMA JR", new T_Passageiros().carregar(lucas).nome);
             }
@@ -162,14 +158,14 @@ namespace Turismo.Tests
             using (Mensagens msg = new Mensagens(DialogResult.OK, DialogResult.Yes, DialogResult.Yes))
             using (FrmT_Contrato form = NovoContrato(msg))
             {
-                Aba(form, "tabRecibos");
+                form.Aba("tabRecibos");
                 DataGridView grid = form.Campo<DataGridView>("dataGridRecibos");
                 form.Campo<DateTimePicker>("dtReciboData").Value = new DateTime(2027, 1, 6);
                 form.Campo<DateTimePicker>("dtReciboData").Validar();
                 form.Preencher("txtReciboValor", "300", "txtReciboFormaPagto", "DEPÓSITO", "txtReciboReferente", "SINAL");
                 form.Campo<TextBox>("txtReciboValor").Validar();
                 Assert.Equal(new[] { "trezentos reais", "Araucária, 6 de janeiro de 2027" }, new[] { "txtReciboValorExtenso", "txtReciboDataExtenso" }.Select(c => form.Campo<TextBox>(c).Text));
-                Clicar(form, "btnRecibosAdicionar");
+                form.Clicar("btnRecibosAdicionar");
                 Assert.Equal(new[] { "SINAL" }, grid.Coluna(3));
                 Assert.Equal("R$ 300,00", form.Campo<TextBox>("txtValorPagoRecibos").Text);
                 grid.ClicarCelula(grid.Columns["ColumnRecibosPrint"].Index, 0);
@@ -191,16 +187,16 @@ namespace Turismo.Tests
             using (Mensagens msg = new Mensagens())
             using (FrmT_Contrato form = NovoContrato(msg))
             {
-                Aba(form, "tabPassageiros");
+                form.Aba("tabPassageiros");
                 Passageiro(form, "CARLA DIAS", 0);
-                Clicar(form, "btnContratosImp");
+                form.Clicar("btnContratosImp");
                 using (FrmT_ContratoRelatorio contrato = Application.OpenForms.OfType<FrmT_ContratoRelatorio>().Single())
                 {
                     Assert.Contains("navioNome: COSTA FAVOLOSA", contrato.Parametros());
                     Assert.Contains("valorExtenso1: quinhentos e quarenta reais", contrato.Parametros());
                     Assert.Equal(new[] { "CARLA DIAS" }, contrato.Grade("DataSetPassageiros").Coluna(0));
                 }
-                Clicar(form, "btnVoucher");
+                form.Clicar("btnVoucher");
                 using (FrmT_ContratoVoucher voucher = Application.OpenForms.OfType<FrmT_ContratoVoucher>().Single())
                 {
                     Assert.Equal(new[] { "PAULO SOUZA" }, voucher.Grade("DataSet1").Coluna(1));
@@ -216,11 +212,11 @@ namespace Turismo.Tests
             using (Mensagens msg = new Mensagens())
             using (FrmT_Contrato form = NovoContrato(msg))
             {
-                Aba(form, "tabPassagens");
+                form.Aba("tabPassagens");
                 form.Campo<ComboBox>("cboPassagem").Text = "IDA E VOLTA";
                 form.Campo<NumericUpDown>("numericQtdade").Value = 2;
                 form.Campo<NumericUpDown>("numericDesconto").Value = 10;
-                Clicar(form, "btnPassagemAdicionar");
+                form.Clicar("btnPassagemAdicionar");
                 Assert.Equal(new[] { "350,00" }, form.Campo<DataGridView>("dataGridView2").Coluna(5));
                 Assert.Equal(new[] { "350,00", "35,00" }, new[] { "txtValorAgencia", "txtAgenciaComissaoValor" }.Select(c => form.Campo<TextBox>(c).Text));
                 form.Campo<TextBox>("txtValorPassag").Validar();

@@ -11,21 +11,19 @@ namespace Turismo.Tests
     {
         public TransferTests(ServidorSql servidor) { }
 
-        static void Gravar(Form form) => form.Campo<Button>("btnGravar").PerformClick();
-
         // Grava vazio (recusado), preenche e grava, escolhe a linha, muda um campo e grava de novo.
         static DataGridView GravarEAlterar(Form form, Mensagens msg, string recusa, Action preencher, string campo, string novo)
         {
             form.Show();
             DataGridView grid = form.Campo<DataGridView>("dataGridView1");
-            Gravar(form);
+            form.Clicar("btnGravar");
             Assert.Equal(recusa, msg.Ultima);
             preencher();
-            Gravar(form);
+            form.Clicar("btnGravar");
             Assert.StartsWith("OK!", msg.Ultima);
             grid.ClicarCelula(1, 0);
             form.Campo<TextBox>(campo).Text = novo;
-            Gravar(form);
+            form.Clicar("btnGravar");
             return grid;
         }
 

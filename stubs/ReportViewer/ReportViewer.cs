@@ -41,7 +41,7 @@ namespace Microsoft.Reporting.WinForms
             partes.Add(new TextBox { Name = "parametros", Text = texto, Multiline = true, ReadOnly = true, Dock = DockStyle.Top, Height = 20 + 16 * def.Parametros.Count });
             partes.AddRange(Grades(def, LocalReport.DataSources));
 
-            Dictionary<string, object> linha = def.Conjuntos.Count == 0 ? new Dictionary<string, object>() : def.PrimeiraLinha(LocalReport.DataSources);
+            Dictionary<string, object> linha = def.PrimeiraLinha(LocalReport.DataSources);
             foreach (KeyValuePair<string, Dictionary<string, string>> sub in def.Subrelatorios)
             {
                 ReportParameterInfoCollection parametros = new ReportParameterInfoCollection();
@@ -177,8 +177,8 @@ namespace Microsoft.Reporting.WinForms
 
         public Dictionary<string, object> PrimeiraLinha(IEnumerable<ReportDataSource> fontes)
         {
-            KeyValuePair<string, List<string>> principal = Conjuntos.First();
-            return Linhas(principal.Key, principal.Value, fontes).FirstOrDefault() ?? new Dictionary<string, object>();
+            KeyValuePair<string, List<string>> principal = Conjuntos.FirstOrDefault();
+            return principal.Key == null ? new Dictionary<string, object>() : Linhas(principal.Key, principal.Value, fontes).FirstOrDefault() ?? new Dictionary<string, object>();
         }
 
         // As linhas da fonte de mesmo nome do conjunto, com o valor de cada campo (propriedade do item).
