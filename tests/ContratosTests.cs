@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Turismo.Entidades;
 using Turismo.Interface;
@@ -91,6 +92,26 @@ namespace Turismo.Tests
                     f.Campo<TextBox>("txtContrato").Text = "3";
                     f.Campo<TextBox>("txtContrato").Validar();
                 }));
+            }
+        }
+
+        [Fact]
+        public void BuscaPeloNumeroCarregaOContratoDoDuploClique()
+        {
+            using (FrmContratos form = new FrmContratos())
+            {
+                form.Show();
+                Tela.AoAbrir<FrmContratosLocalizar>(f =>
+                {
+                    f.Campo<RadioButton>("rbtContrato").PerformClick();
+                    f.Campo<TextBox>("txtContrato").Text = "2";
+                    f.Campo<TextBox>("txtContrato").Validar();
+                    DataGridView grid = f.Campo<DataGridView>("dataGridView1");
+                    grid.CurrentCell = grid.Rows[0].Cells[1];
+                    typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { EventArgs.Empty });
+                });
+                form.Clicar("btnLocalizar");
+                Assert.Equal("2", form.Campo<TextBox>("txtId").Text);
             }
         }
 

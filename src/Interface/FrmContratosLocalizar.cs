@@ -176,7 +176,10 @@ namespace Turismo.Interface
 
         private void dataGridView1_DoubleClick_1(object sender, EventArgs e)
         {
+            // o Mono valida os campos de busca ao fechar e recarrega a grade: vale a linha do duplo clique
+            int id = dataGridView1.CurrentRow == null ? Global.idContrato : System.Convert.ToInt32(dataGridView1.CurrentRow.Cells[0].Value);
             Close();
+            Global.idContrato = id;
         }
 
         private void dataGridView1_CellEnter_1(object sender, DataGridViewCellEventArgs e)
