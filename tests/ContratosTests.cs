@@ -243,6 +243,32 @@ namespace Turismo.Tests
             }
         }
 
+        [Fact]
+        public void ConferenciaFicaNaLinhaDoContratoConferido()
+        {
+            new Contrato().GravaTrafego(0, "ENVIADO p/ Tráfego, \n", 2);
+            new Contrato().GravaTrafego(0, "ENVIADO p/ Tráfego, \n", 3);
+            Perfil.trafego = true;
+            try
+            {
+                using (FrmConferencia form = new FrmConferencia())
+                {
+                    form.Show();
+                    DataGridView grid = form.Campo<DataGridView>("dataGridView1");
+                    int linha = grid.Coluna(0).IndexOf("3");
+                    grid.CurrentCell = grid.Rows[linha].Cells[1];
+                    grid.ClicarCelula(1, linha);
+                    form.Clicar("btnTrafego");
+                    Assert.Equal("3", grid.CurrentRow.Cells[0].Value.ToString());
+                    Assert.StartsWith("CONFERIDO Tráfego", form.Campo<TextBox>("txtTrafego").Text);
+                }
+            }
+            finally
+            {
+                Perfil.trafego = false;
+            }
+        }
+
         // A impressão que o botão abriu: os parâmetros que ela mostra; fecha a janela.
         static string Aberto<T>() where T : Form
         {

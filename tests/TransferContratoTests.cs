@@ -129,6 +129,18 @@ namespace Turismo.Tests
         }
 
         [Fact]
+        public void ColunasDosPassageirosCabemNaGrade()
+        {
+            using (FrmT_Contrato form = new FrmT_Contrato())
+            {
+                form.Show();
+                form.Aba("tabPassageiros");
+                DataGridView grid = form.Campo<DataGridView>("dataGridView1");
+                Assert.InRange(grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width), 0, grid.ClientSize.Width - SystemInformation.VerticalScrollBarWidth);
+            }
+        }
+
+        [Fact]
         public void PoltronaDeOutroPassageiroRecusadaNaAlteracao()
         {
             using (Mensagens msg = new Mensagens())

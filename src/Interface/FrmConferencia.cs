@@ -27,8 +27,12 @@ namespace Turismo.Interface
             foreach (Contrato c in contrato.listarContratos(" where c.Montagem > ' ' or c.Financeiro > ' ' or c.Trafego > ' '", " order by c.dataSaida")
                 ?? new List<Contrato>())
             {
-                dataGridView1.Rows.Add(c.id, c.dataSaida.ToShortDateString(), c.contrato, c.cliente, c.destino,
+                int linha = dataGridView1.Rows.Add(c.id, c.dataSaida.ToShortDateString(), c.contrato, c.cliente, c.destino,
                     c.checkMontagem == 1, c.checkFinanceiro == 1, c.checkTrafego == 1);
+                if (c.id == selecionado.id)
+                {
+                    dataGridView1.CurrentCell = dataGridView1.Rows[linha].Cells[1];
+                }
             }
             carregarHistorico(selecionado.id);
         }

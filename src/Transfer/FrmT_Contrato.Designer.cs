@@ -1248,53 +1248,53 @@ namespace Turismo.Transfer
             // ColumnNome
             ColumnNome.HeaderText = "Nome.";
             ColumnNome.Name = "ColumnNome";
-            ColumnNome.Width = 150;
+            ColumnNome.Width = 100;
             // ColumnDocumento
             ColumnDocumento.HeaderText = "Doc.";
             ColumnDocumento.Name = "ColumnDocumento";
-            ColumnDocumento.Width = 50;
+            ColumnDocumento.Width = 40;
             // ColumnRg
             ColumnRg.HeaderText = "Número.";
             ColumnRg.Name = "ColumnRg";
-            ColumnRg.Width = 80;
+            ColumnRg.Width = 75;
             // ColumnExpedidor
             ColumnExpedidor.HeaderText = "Exped.";
             ColumnExpedidor.Name = "ColumnExpedidor";
-            ColumnExpedidor.Width = 50;
+            ColumnExpedidor.Width = 45;
             // ColumnNascto
             ColumnNascto.HeaderText = "Nascto.";
             ColumnNascto.Name = "ColumnNascto";
-            ColumnNascto.Width = 75;
+            ColumnNascto.Width = 70;
             // ColumnCelular
             ColumnCelular.HeaderText = "Celular.";
             ColumnCelular.Name = "ColumnCelular";
-            ColumnCelular.Width = 80;
+            ColumnCelular.Width = 70;
             // ColumnObservacao
             ColumnObservacao.HeaderText = "Obs.";
             ColumnObservacao.Name = "ColumnObservacao";
-            ColumnObservacao.Width = 80;
+            ColumnObservacao.Width = 40;
             // ColumnCarro
             ColumnCarro.HeaderText = "Carro";
             ColumnCarro.Name = "ColumnCarro";
-            ColumnCarro.Width = 40;
+            ColumnCarro.Width = 35;
             // ColumnReservada
             ColumnReservada.HeaderText = "Reserv.";
             ColumnReservada.Name = "ColumnReservada";
-            ColumnReservada.Width = 45;
+            ColumnReservada.Width = 35;
             // ColumnPoltrona
             ColumnPoltrona.HeaderText = "Poltr.";
             ColumnPoltrona.Name = "ColumnPoltrona";
-            ColumnPoltrona.Width = 40;
+            ColumnPoltrona.Width = 35;
             // ColumnExcluir
             ColumnExcluir.HeaderText = "Excluir";
             ColumnExcluir.Image = Properties.Resources._excluir;
             ColumnExcluir.Name = "ColumnExcluir";
-            ColumnExcluir.Width = 40;
+            ColumnExcluir.Width = 35;
             // ColumnEditar
             ColumnEditar.HeaderText = "Editar";
             ColumnEditar.Image = Properties.Resources._101;
             ColumnEditar.Name = "ColumnEditar";
-            ColumnEditar.Width = 40;
+            ColumnEditar.Width = 35;
             // dataGridCarros
             dataGridCarros.AllowUserToAddRows = false;
             dataGridCarros.AllowUserToDeleteRows = false;
