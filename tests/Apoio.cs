@@ -54,6 +54,16 @@ namespace Turismo.Tests
             }
         }
 
+        // Um comando direto no banco, fora das entidades (para provocar um erro, por exemplo).
+        public static void Executar(string sql)
+        {
+            using (System.Data.SqlClient.SqlConnection c = new System.Data.SqlClient.SqlConnection(Perfil.conexaoaccess))
+            {
+                c.Open();
+                new System.Data.SqlClient.SqlCommand(sql, c).ExecuteNonQuery();
+            }
+        }
+
         public void Dispose()
         {
             System.Data.SqlClient.SqlConnection.ClearAllPools();

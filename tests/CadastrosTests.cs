@@ -32,12 +32,9 @@ namespace Turismo.Tests
                 form.Campo<ComboBox>("comboModoContato").Text = "E-MAIL";
                 Gravar(form);
                 Assert.Equal("OK! Cliente gravado com sucesso...", msg.Ultima);
-                new Cliente().insert(new Cliente { nome = "OUTRO CLIENTE", dataCad = DateTime.Now, nascto = DateTime.Today,
-                    responsavel1Nascto = DateTime.Today, responsavel2Nascto = DateTime.Today, cpf = "", cnpj = "", inscEstadual = "",
-                    endereco = "", numero = "", complemento = "", bairro = "", cidade = "", uf = "", cep = "", emailGeral = "",
-                    foneComercial = "", foneResidencial = "", foneCelular = "", responsavel1Nome = "", responsavel1Email = "",
-                    responsavel1Fone = "", responsavel2Nome = "", responsavel2Email = "", responsavel2Fone = "", observacoes = "",
-                    bloqueadoMotivo = "", modoContato = "" });
+                // os textos opcionais que ficam sem valor (null) também gravam
+                Assert.True(new Cliente().insert(new Cliente { nome = "OUTRO CLIENTE", dataCad = DateTime.Now, nascto = DateTime.Today,
+                    responsavel1Nascto = DateTime.Today, responsavel2Nascto = DateTime.Today }));
 
                 form.Campo<TextBox>("txtLocalizar").Text = "exemplo";
                 Assert.Equal(new[] { "VIAÇÃO EXEMPLO LTDA" }, grid.Coluna(1));
@@ -51,6 +48,8 @@ namespace Turismo.Tests
                 Cliente salvo = new Cliente().carregar(Convert.ToInt32(grid.Rows[0].Cells[0].Value));
                 Assert.Equal(new object[] { "41 3333-2222", 1, "Pagamento em atraso", "ANA", "E-MAIL", 2 },
                     new object[] { salvo.foneComercial, salvo.bloqueado, salvo.bloqueadoMotivo, salvo.responsavel1Nome, salvo.modoContato, salvo.tipo });
+                Cliente listado = new Cliente().listarid(salvo.id).Single();
+                Assert.Equal(new object[] { 1, "Pagamento em atraso", salvo.nascto }, new object[] { listado.bloqueado, listado.bloqueadoMotivo, listado.nascto });
 
                 using (FrmClienteLocalizar localizar = new FrmClienteLocalizar())
                 {

@@ -47,6 +47,27 @@ namespace Turismo.Tests
         }
     }
 
+    public class CelulaComImagemTests
+    {
+        [Fact]
+        public void ImagemDaCelulaPodeSerRetirada()
+        {
+            using (System.Windows.Forms.DataGridView grade = new System.Windows.Forms.DataGridView())
+            {
+                TextAndImageColumn coluna = new TextAndImageColumn();
+                grade.Columns.Add(coluna);
+                grade.Rows.Add("ÔNIBUS");
+                TextAndImageCell celula = (TextAndImageCell)grade.Rows[0].Cells[0];
+                coluna.Image = new System.Drawing.Bitmap(16, 16);
+                celula.Image = new System.Drawing.Bitmap(20, 20);
+                celula.Image = null;
+                coluna.Image = null;
+                Assert.Null(celula.Image);
+                Assert.Equal(0, celula.Style.Padding.Left);
+            }
+        }
+    }
+
     public class ErroDoBancoTests : IClassFixture<ServidorSql>
     {
         readonly ServidorSql servidor;
@@ -56,14 +77,32 @@ namespace Turismo.Tests
         [Fact]
         public void ComandoQueFalhaChegaAoGlobalMsg()
         {
-            using (SqlConnection c = new SqlConnection(Perfil.conexaoaccess))
-            {
-                c.Open();
-                new SqlCommand("drop table acessoriosFrota", c).ExecuteNonQuery();
-            }
+            ServidorSql.Executar("drop table acessoriosFrota");
             Global.msg = "";
             Assert.False(new Acessorios().insert(new Acessorios { acessorio = "TV" }));
             Assert.Contains("acessoriosFrota", Global.msg);
+        }
+
+        [Fact]
+        public void ConexaoQueNaoAbreFalhaAGravacaoSemDerrubarAsSeguintes()
+        {
+            string conexao = Perfil.conexaoaccess;
+            DespesasItens item = new DespesasItens();
+            using (Mensagens msg = new Mensagens())
+            {
+                Perfil.conexaoaccess = new SqlConnectionStringBuilder(conexao) { DataSource = "127.0.0.1,1" }.ConnectionString;
+                try
+                {
+                    Assert.False(item.insert(new DespesasItens { descricao = "PEDÁGIO" }));
+                }
+                finally
+                {
+                    Perfil.conexaoaccess = conexao;
+                }
+                Assert.Equal("ERRO! Na abertura da conexão: ", msg.Ultima);
+            }
+            Assert.True(item.insert(new DespesasItens { descricao = "PEDÁGIO" }));
+            Assert.Equal(new[] { "PEDÁGIO" }, item.listar().Select(d => d.descricao));
         }
     }
 }

@@ -72,6 +72,10 @@ namespace Turismo.Tests
                 Clicar(form, "btnFaturamento02");
                 Assert.Equal(new[] { "MICRO", "ÔNIBUS" }, form.Grade("DataSet1").Coluna(0));
 
+                // o contrato 1 leva a ÁGUA MINERAL; o KIT LANCHE, também de conferência, vai só no contrato 2
+                new Suprimentos().insert(new Suprimentos { suprimento = "KIT LANCHE", tipo = 2, qtde = "40" });
+                new ContratosSuprimentos().insert(new ContratosSuprimentos { idContrato = 1, suprimento = "ÁGUA MINERAL", qtdade = 24 });
+                new ContratosSuprimentos().insert(new ContratosSuprimentos { idContrato = 2, suprimento = "KIT LANCHE", qtdade = 40 });
                 Clicar(form, "btnDespesasViagem");
                 Assert.Equal(new[] { "PEDÁGIO", "COMBUSTÍVEL", "PEDÁGIO" }, form.Grade("DataSet1").Coluna(5));
                 Assert.Equal(new[] { "FOZ DO IGUAÇU", "FOZ DO IGUAÇU", "CURITIBA" }, form.Grade("DataSet1").Coluna(3));
@@ -103,6 +107,10 @@ namespace Turismo.Tests
                 Clicar(form, "btnMotorista");
                 Assert.Equal(new[] { "1" }, form.Grade("DataSet1").Coluna(2));
                 Assert.Contains("f08: 1\nprocedim: 0", form.Parametros().Replace("\r", ""));
+                // PEDRO COSTA é o segundo motorista do contrato 1 e o primeiro do 2
+                form.Campo<ComboBox>("cboMotorista").Text = "PEDRO COSTA";
+                Clicar(form, "btnMotorista");
+                Assert.Equal(new[] { "1", "2" }, form.Grade("DataSet1").Coluna(2));
             }
         }
 
@@ -126,6 +134,21 @@ namespace Turismo.Tests
                 Assert.Contains("total: 6000", form.Parametros());
                 Clicar(form, "btnTransfer");
                 Assert.Empty(form.Grade("DataSetComissoes").Rows);
+                // com o cliente do recibo de 2.000,00 no transfer (10%), o total é a soma das comissões
+                Cliente cliente = new Cliente().carregar(new Cliente().listarNome("EXEMPLO").Single().id);
+                cliente.transfer = 1;
+                cliente.update(cliente);
+                try
+                {
+                    Clicar(form, "btnTransfer");
+                }
+                finally
+                {
+                    cliente.transfer = 0;
+                    cliente.update(cliente);
+                }
+                Assert.Equal(new[] { "200" }, form.Grade("DataSetComissoes").Coluna(7));
+                Assert.Contains("total: 200", form.Parametros());
             }
         }
 

@@ -65,6 +65,33 @@ namespace Turismo.Tests
         }
 
         [Fact]
+        public void ContratoNaoGravadoNaoImprimeNemGanhaNumero()
+        {
+            using (Mensagens msg = new Mensagens())
+            using (FrmT_Contrato form = new FrmT_Contrato())
+            {
+                form.Show();
+                form.Clicar("btnNovo");
+                form.Clicar("btnContratosImp");
+                Assert.Equal("Necessário selecionar contrato...", msg.Ultima);
+
+                // o banco recusa a gravação: o contrato continua sem número e sem registro
+                form.Campo<MaskedTextBox>("txtData").Text = "05/01/2027";
+                ServidorSql.Executar("create trigger recusar before insert on T_Contratos begin select raise(abort, 'gravação recusada'); end");
+                try
+                {
+                    form.Clicar("btnSalvar");
+                }
+                finally
+                {
+                    ServidorSql.Executar("drop trigger recusar");
+                }
+                Assert.Contains("gravação recusada", msg.Ultima);
+                Assert.Equal(new[] { "", "0" }, new[] { "txtId", "txtContrato" }.Select(c => form.Campo<TextBox>(c).Text));
+            }
+        }
+
+        [Fact]
         public void ServicoEscolhidoPreencheEmbarqueERetorno()
         {
             using (Mensagens msg = new Mensagens())

@@ -204,10 +204,12 @@ namespace Turismo.Tests
         [Fact]
         public void ViagensDoClienteVemPorData()
         {
-            U_Clientes u = new U_Clientes { nome = "ANA", nascimento = DateTime.Today, passaporte_emissao = DateTime.Today, passaporte_validade = DateTime.Today,
+            // sem passaporte: as datas do passaporte ficam vazias
+            U_Clientes u = new U_Clientes { nome = "ANA", nascimento = DateTime.Today,
                 endereco = "", cpf = "", rg = "", passaporte = "", celular = "", fone_emergencia = "", email = "", observacoes = "", historico = "" };
-            u.insert(u);
+            Assert.True(u.insert(u));
             int id = u.listar(" where nome = 'ANA'", "").Single().id;
+            Assert.Equal(DateTime.MinValue, u.carregar(id).passaporte_validade);
             foreach (DateTime data in new[] { new DateTime(2027, 8, 1), new DateTime(2026, 12, 20), new DateTime(2027, 2, 3) })
             {
                 new U_ClientesViagens().insert(new U_ClientesViagens { id_cliente = id, destino = "D" + data.Month, data = data, observacoes = "" });

@@ -23,9 +23,10 @@ namespace Turismo.DAL
             }
             catch
             {
-                c = null;
+                c = new SqlConnection();
                 status = "ERRO! Na abertura da conexão: ";
                 MessageBox.Show(status, "Informação", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                throw;
             }
         }
 

@@ -28,6 +28,7 @@ namespace Turismo.Entidades
             }
             catch (System.Data.SqlClient.SqlException e)
             {
+                conexao.Desconectar();
                 Global.msg = e.Message + "String: " + cmd;
                 return false;
             }
@@ -50,6 +51,7 @@ namespace Turismo.Entidades
             }
             catch (System.Data.SqlClient.SqlException e)
             {
+                conexao.Desconectar();
                 Global.msg = e.Message + "String: " + cmd;
                 return false;
             }

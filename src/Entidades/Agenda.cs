@@ -41,9 +41,9 @@ namespace Turismo.Entidades
                 System.Data.SqlClient.SqlCommand cmdd = new System.Data.SqlClient.SqlCommand();
                 cmdd.Connection = conexao.c;
                 cmdd.CommandText = (cmd);
-                cmdd.Parameters.AddWithValue("@dataSolicitacao", agenda.dataSolicitacao.ToString());
-                cmdd.Parameters.AddWithValue("@dataSaida", agenda.dataSaida.ToString());
-                cmdd.Parameters.AddWithValue("@dataRetorno", agenda.dataRetorno.ToString());
+                cmdd.Parameters.AddWithValue("@dataSolicitacao", agenda.dataSolicitacao);
+                cmdd.Parameters.AddWithValue("@dataSaida", agenda.dataSaida);
+                cmdd.Parameters.AddWithValue("@dataRetorno", agenda.dataRetorno);
                 cmdd.Parameters.AddWithValue("@observacoes", agenda.observacoes ?? "");
                 cmdd.Parameters.AddWithValue("@cliente", agenda.cliente ?? "");
                 cmdd.Parameters.AddWithValue("@destino", agenda.destino ?? "");

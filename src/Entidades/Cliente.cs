@@ -49,34 +49,34 @@ namespace Turismo.Entidades
             cmd.Parameters.AddWithValue("@id", cliente.id);
             cmd.Parameters.AddWithValue("@dataCad", cliente.dataCad);
             cmd.Parameters.AddWithValue("@tipo", cliente.tipo);
-            cmd.Parameters.AddWithValue("@nome", cliente.nome);
+            cmd.Parameters.AddWithValue("@nome", cliente.nome ?? "");
             cmd.Parameters.AddWithValue("@nascto", cliente.nascto);
-            cmd.Parameters.AddWithValue("@cpf", cliente.cpf);
-            cmd.Parameters.AddWithValue("@cnpj", cliente.cnpj);
-            cmd.Parameters.AddWithValue("@inscEstadual", cliente.inscEstadual);
-            cmd.Parameters.AddWithValue("@endereco", cliente.endereco);
-            cmd.Parameters.AddWithValue("@numero", cliente.numero);
-            cmd.Parameters.AddWithValue("@complemento", cliente.complemento);
-            cmd.Parameters.AddWithValue("@bairro", cliente.bairro);
-            cmd.Parameters.AddWithValue("@cidade", cliente.cidade);
-            cmd.Parameters.AddWithValue("@uf", cliente.uf);
-            cmd.Parameters.AddWithValue("@cep", cliente.cep);
-            cmd.Parameters.AddWithValue("@emailGeral", cliente.emailGeral);
-            cmd.Parameters.AddWithValue("@foneComercial", cliente.foneComercial);
-            cmd.Parameters.AddWithValue("@foneResidencial", cliente.foneResidencial);
-            cmd.Parameters.AddWithValue("@foneCelular", cliente.foneCelular);
-            cmd.Parameters.AddWithValue("@responsavel1Nome", cliente.responsavel1Nome);
-            cmd.Parameters.AddWithValue("@responsavel1Email", cliente.responsavel1Email);
-            cmd.Parameters.AddWithValue("@responsavel1Fone", cliente.responsavel1Fone);
+            cmd.Parameters.AddWithValue("@cpf", cliente.cpf ?? "");
+            cmd.Parameters.AddWithValue("@cnpj", cliente.cnpj ?? "");
+            cmd.Parameters.AddWithValue("@inscEstadual", cliente.inscEstadual ?? "");
+            cmd.Parameters.AddWithValue("@endereco", cliente.endereco ?? "");
+            cmd.Parameters.AddWithValue("@numero", cliente.numero ?? "");
+            cmd.Parameters.AddWithValue("@complemento", cliente.complemento ?? "");
+            cmd.Parameters.AddWithValue("@bairro", cliente.bairro ?? "");
+            cmd.Parameters.AddWithValue("@cidade", cliente.cidade ?? "");
+            cmd.Parameters.AddWithValue("@uf", cliente.uf ?? "");
+            cmd.Parameters.AddWithValue("@cep", cliente.cep ?? "");
+            cmd.Parameters.AddWithValue("@emailGeral", cliente.emailGeral ?? "");
+            cmd.Parameters.AddWithValue("@foneComercial", cliente.foneComercial ?? "");
+            cmd.Parameters.AddWithValue("@foneResidencial", cliente.foneResidencial ?? "");
+            cmd.Parameters.AddWithValue("@foneCelular", cliente.foneCelular ?? "");
+            cmd.Parameters.AddWithValue("@responsavel1Nome", cliente.responsavel1Nome ?? "");
+            cmd.Parameters.AddWithValue("@responsavel1Email", cliente.responsavel1Email ?? "");
+            cmd.Parameters.AddWithValue("@responsavel1Fone", cliente.responsavel1Fone ?? "");
             cmd.Parameters.AddWithValue("@responsavel1Nascto", cliente.responsavel1Nascto);
-            cmd.Parameters.AddWithValue("@responsavel2Nome", cliente.responsavel2Nome);
-            cmd.Parameters.AddWithValue("@responsavel2Email", cliente.responsavel2Email);
-            cmd.Parameters.AddWithValue("@responsavel2Fone", cliente.responsavel2Fone);
+            cmd.Parameters.AddWithValue("@responsavel2Nome", cliente.responsavel2Nome ?? "");
+            cmd.Parameters.AddWithValue("@responsavel2Email", cliente.responsavel2Email ?? "");
+            cmd.Parameters.AddWithValue("@responsavel2Fone", cliente.responsavel2Fone ?? "");
             cmd.Parameters.AddWithValue("@responsavel2Nascto", cliente.responsavel2Nascto);
-            cmd.Parameters.AddWithValue("@observacoes", cliente.observacoes);
+            cmd.Parameters.AddWithValue("@observacoes", cliente.observacoes ?? "");
             cmd.Parameters.AddWithValue("@bloqueado", cliente.bloqueado);
-            cmd.Parameters.AddWithValue("@bloqueadoMotivo", cliente.bloqueadoMotivo);
-            cmd.Parameters.AddWithValue("@modoContato", cliente.modoContato);
+            cmd.Parameters.AddWithValue("@bloqueadoMotivo", cliente.bloqueadoMotivo ?? "");
+            cmd.Parameters.AddWithValue("@modoContato", cliente.modoContato ?? "");
             cmd.Parameters.AddWithValue("@transfer", cliente.transfer);
             return cmd;
         }
@@ -116,6 +116,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException e)
             {
+                conexao.Desconectar();
                 Global.msg = e.Message;
                 System.Windows.Forms.MessageBox.Show("ERRO! " + e.Message, "Informação", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
@@ -180,6 +181,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException e)
             {
+                conexao.Desconectar();
                 Global.msg = e.Message;
                 System.Windows.Forms.MessageBox.Show("ERRO! " + e.Message, "Informação", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
@@ -211,6 +213,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException e)
             {
+                conexao.Desconectar();
                 Global.msg = e.Message;
                 System.Windows.Forms.MessageBox.Show("ERRO! " + e.Message, "Informação", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
@@ -241,6 +244,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException e)
             {
+                conexao.Desconectar();
                 Global.msg = e.Message;
                 System.Windows.Forms.MessageBox.Show("ERRO! " + e.Message, "Informação", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
@@ -262,6 +266,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException e)
             {
+                conexao.Desconectar();
                 Global.msg = e.Message;
                 System.Windows.Forms.MessageBox.Show("ERRO! " + e.Message, "Informação", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
@@ -309,6 +314,10 @@ namespace Turismo.Entidades
                 cliente.responsavel2Email = dr["responsavel2email"].ToString();
                 cliente.responsavel2Fone = dr["responsavel2fone"].ToString();
                 try { cliente.responsavel2Nascto = Convert.ToDateTime(dr["responsavel2nascto"]); }catch { }
+                cliente.observacoes = dr["observacoes"].ToString();
+                try { cliente.bloqueado = Convert.ToInt32(dr["bloqueado"]); }catch { }
+                cliente.bloqueadoMotivo = dr["bloqueadomotivo"].ToString();
+                try { cliente.nascto = Convert.ToDateTime(dr["nascto"]); }catch { }
                 cliente.inscEstadual = dr["inscEstadual"].ToString();
                 cliente.modoContato = dr["modoContato"].ToString();
                 try { cliente.transfer = Convert.ToInt32(dr["transfer"]); } catch { cliente.transfer = 0; }

@@ -43,6 +43,7 @@ namespace Turismo.Entidades {
                 conexao.Desconectar();
                 return true;
             } catch (System.Data.SqlClient.SqlException er) {
+                conexao.Desconectar();
                 Global.msg = er.Message;
                 return false;
             }

@@ -31,6 +31,7 @@ namespace Turismo.Entidades
                 Global.msg = "";
                 return true;
             }catch (System.Data.SqlClient.SqlException er){                
+                conexao.Desconectar();
                 Global.msg = er.Message + "String: " + ins;
                 return false;
             }
@@ -50,6 +51,7 @@ namespace Turismo.Entidades
                 Global.msg = "";
                 return true;
             } catch (System.Data.SqlClient.SqlException er) {
+                conexao.Desconectar();
                 Global.msg = er.Message + "String: " + del;
                 return false;
             }

@@ -36,6 +36,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + " - String: " + sql;
                 return false;
             }
@@ -64,6 +65,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + " - String: " + sql;
                 return false;
             }
@@ -86,6 +88,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + " - String: " + sql;
                 return false;
             }

@@ -35,6 +35,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + "String: " + sql;
                 return false;
             }
@@ -59,6 +60,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + "String: " + sql;
                 return false;
             }
@@ -81,6 +83,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + "String: " + sql;
                 return false;
             }

@@ -32,6 +32,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + "String: " + sql;
                 return false;
             }
@@ -54,6 +55,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + "String: " + sql;
                 return false;
             }

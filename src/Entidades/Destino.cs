@@ -46,6 +46,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + "String: " + sql;
                 return false;
             }
@@ -79,6 +80,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message;
                 return false;
             }
@@ -98,6 +100,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message;
             }
         }
@@ -131,6 +134,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message;
                 MessageBox.Show("ERRO: " + Global.msg, "Informação",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);

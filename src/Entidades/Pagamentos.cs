@@ -77,6 +77,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message;
                 return false;
             }

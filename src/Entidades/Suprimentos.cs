@@ -35,6 +35,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException exception)
             {
+                this.conexao.Desconectar();
                 Global.msg = exception.Message + "String: " + cmdText;
                 return false;
             }
@@ -58,6 +59,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException exception)
             {
+                this.conexao.Desconectar();
                 Global.msg = exception.Message + "String: " + cmdText;
                 return false;
             }

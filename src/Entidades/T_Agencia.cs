@@ -61,6 +61,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException exception)
             {
+                this.conexao.Desconectar();
                 Global.msg = exception.Message + " - String: " + cmdText;
                 return false;
             }
@@ -95,6 +96,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException exception)
             {
+                this.conexao.Desconectar();
                 Global.msg = exception.Message + " - String: " + cmdText;
                 return false;
             }
@@ -151,6 +153,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException exception)
             {
+                this.conexao.Desconectar();
                 Global.msg = exception.Message + " - String: " + cmdText;
                 return false;
             }

@@ -104,6 +104,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException exception)
             {
+                this.conexao.Desconectar();
                 Global.msg = exception.Message;
                 return false;
             }

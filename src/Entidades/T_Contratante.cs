@@ -175,6 +175,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + " - String: " + comando;
                 return false;
             }
@@ -226,6 +227,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + " - String: " + comando;
                 return false;
             }
@@ -257,6 +259,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + " - String: " + comando;
                 return false;
             }

@@ -166,6 +166,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + " - String: " + cstr;
                 return false;
             }
@@ -228,6 +229,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + " - String: " + cstr;
                 return false;
             }
@@ -254,6 +256,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + " - String: " + cstr;
                 return false;
             }
@@ -276,6 +279,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + " - String: " + cstr;
                 return false;
             }
@@ -300,6 +304,7 @@ namespace Turismo.Entidades
             }
             catch
             {
+                conexao.Desconectar();
                 return 0;
             }
         }
@@ -323,6 +328,7 @@ namespace Turismo.Entidades
             }
             catch
             {
+                conexao.Desconectar();
                 return 0;
             }
         }
@@ -451,6 +457,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + " - String: " + cstr;
                 MessageBox.Show(Global.msg, "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return null;
@@ -477,6 +484,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 MessageBox.Show("DATATABLE String: " + cstr + " - " + ex.Message, "Informação de Erro.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return null;
             }
@@ -669,6 +677,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + " - String: " + cstr;
                 MessageBox.Show(Global.msg, "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return null;
@@ -845,6 +854,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + " - String: " + cstr;
                 MessageBox.Show(Global.msg, "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return null;

@@ -37,6 +37,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + " - String: " + strSql;
                 return false;
             }
@@ -65,6 +66,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + " - String: " + strSql;
                 return false;
             }
@@ -86,6 +88,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + " - String: " + strSql;
                 return false;
             }

@@ -26,7 +26,7 @@ namespace Turismo.Entidades
             strSql = strSql + " FROM T_Passageiros p";
             strSql = strSql + " inner join t_contratos c on p.idContrato = c.contrato";
             strSql = strSql + " left join t_navios n on c.idNavio = n.id" + condicao;
-            strSql = strSql + " group by n.data_saida, p.carro";
+            strSql = strSql + " group by n.data_saida, p.carro" + order;
 
             SqlCommand cmd = new SqlCommand(strSql, conexao.c);
             SqlDataReader rst = cmd.ExecuteReader();

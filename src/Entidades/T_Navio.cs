@@ -54,6 +54,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + " - String: " + strSql;
                 return false;
             }
@@ -91,6 +92,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + " - String: " + strSql;
                 return false;
             }
@@ -112,6 +114,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message + " - String: " + strSql;
                 return false;
             }

@@ -96,6 +96,7 @@ namespace Turismo.Entidades {
                 return true;
             }
             catch (System.Data.SqlClient.SqlException sqlex) {
+                conexao.Desconectar();
                 Global.msg = sqlex.Message + " - String: " + strSql;
 
                 return false;

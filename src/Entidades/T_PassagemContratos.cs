@@ -24,7 +24,7 @@ namespace Turismo.Entidades {
             cmd.Parameters.AddWithValue("@id", passagemContrato.id);
             cmd.Parameters.AddWithValue("@idContrato", passagemContrato.idContrato);
             cmd.Parameters.AddWithValue("@idPassagem", passagemContrato.idPassagem);
-            cmd.Parameters.AddWithValue("@descricao", passagemContrato.descricao);
+            cmd.Parameters.AddWithValue("@descricao", passagemContrato.descricao ?? "");
             cmd.Parameters.AddWithValue("@qtdade", passagemContrato.qtdade);
             cmd.Parameters.AddWithValue("@valorPassagem", passagemContrato.valorPassagem);
             cmd.Parameters.AddWithValue("@valorTotal", passagemContrato.valorTotal);
@@ -54,6 +54,7 @@ namespace Turismo.Entidades {
                 return true;
             }
             catch (System.Data.SqlClient.SqlException sqlex) {
+                conexao.Desconectar();
                 Global.msg = sqlex.Message + " - String: " + strSql;
 
                 return false;
@@ -77,6 +78,7 @@ namespace Turismo.Entidades {
                 return true;
             }
             catch (System.Data.SqlClient.SqlException sqlex) {
+                conexao.Desconectar();
                 Global.msg = sqlex.Message + " - String: " + strSql;
 
                 return false;

@@ -52,6 +52,7 @@ namespace Turismo.Entidades {
                 return true;
             }
             catch (System.Data.SqlClient.SqlException sqlex) {
+                conexao.Desconectar();
                 Global.msg = sqlex.Message;
 
                 return false;
@@ -126,7 +127,7 @@ namespace Turismo.Entidades {
             //data do pagamento significa a data do ultimo pagamento
             conexao.Desconectar();
             conexao.Conectar();
-            DateTime total = DateTime.Now;
+            DateTime total = DateTime.MinValue;
             string strSql = "select max(data) as data from t_recibos where contrato =" + id.ToString();
             SqlCommand objReader = new SqlCommand(strSql, conexao.c);
             SqlDataReader rdReader = objReader.ExecuteReader();

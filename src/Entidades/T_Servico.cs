@@ -67,6 +67,7 @@ namespace Turismo.Entidades {
                 return true;
             }
             catch (System.Data.SqlClient.SqlException sqlex) {
+                conexao.Desconectar();
                 Global.msg = sqlex.Message + " - String: " + strSql;
 
                 return false;
@@ -99,6 +100,7 @@ namespace Turismo.Entidades {
                 return true;
             }
             catch (System.Data.SqlClient.SqlException sqlex) {
+                conexao.Desconectar();
                 Global.msg = sqlex.Message + " - String: " + strSql;
 
                 return false;
@@ -122,6 +124,7 @@ namespace Turismo.Entidades {
                 return true;
             }
             catch (System.Data.SqlClient.SqlException sqlex) {
+                conexao.Desconectar();
                 Global.msg = sqlex.Message + " - String: " + strSql;
 
                 return false;
@@ -144,6 +147,7 @@ namespace Turismo.Entidades {
 
             cmd = new SqlDataAdapter(strSql, conexao.c);
             cmd.Fill(ds, "T_Servicos");
+            conexao.Desconectar();
             return ds;
         }
 

@@ -36,7 +36,7 @@ namespace Turismo.Entidades
                 if (this.imageValue != value)
                 {
                     this.imageValue = value;
-                    this.imageSize = value.Size;
+                    this.imageSize = value == null ? Size.Empty : value.Size;
                     Padding padding = this.InheritedStyle.Padding;
                     this.Style.Padding = new Padding(this.imageSize.Width, padding.Top, padding.Right, padding.Bottom);
                 }

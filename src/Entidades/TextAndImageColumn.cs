@@ -41,7 +41,7 @@ namespace Turismo.Entidades
                 if (this.Image != value)
                 {
                     this.imageValue = value;
-                    this.imageSize = value.Size;
+                    this.imageSize = value == null ? Size.Empty : value.Size;
                     if (this.InheritedStyle != null)
                     {
                         Padding padding = this.InheritedStyle.Padding;

@@ -33,13 +33,13 @@ namespace Turismo.Entidades
         {
             cmd.Parameters.AddWithValue("@id", obj.id);
             cmd.Parameters.AddWithValue("@nome", obj.nome);
-            cmd.Parameters.AddWithValue("@nascimento", obj.nascimento);
+            cmd.Parameters.AddWithValue("@nascimento", obj.nascimento == DateTime.MinValue ? (object)DBNull.Value : obj.nascimento);
             cmd.Parameters.AddWithValue("@endereco", obj.endereco);
             cmd.Parameters.AddWithValue("@cpf", obj.cpf);
             cmd.Parameters.AddWithValue("@rg", obj.rg);
             cmd.Parameters.AddWithValue("@passaporte", obj.passaporte);
-            cmd.Parameters.AddWithValue("@passaporte_emissao", obj.passaporte_emissao);
-            cmd.Parameters.AddWithValue("@passaporte_validade", obj.passaporte_validade);
+            cmd.Parameters.AddWithValue("@passaporte_emissao", obj.passaporte_emissao == DateTime.MinValue ? (object)DBNull.Value : obj.passaporte_emissao);
+            cmd.Parameters.AddWithValue("@passaporte_validade", obj.passaporte_validade == DateTime.MinValue ? (object)DBNull.Value : obj.passaporte_validade);
             cmd.Parameters.AddWithValue("@celular", obj.celular);
             cmd.Parameters.AddWithValue("@fone_emergencia", obj.fone_emergencia);
             cmd.Parameters.AddWithValue("@email", obj.email);

@@ -58,6 +58,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException exc)
             {
+                conexao.Desconectar();
                 Global.msg = exc.Message;
                 MessageBox.Show("ERRO! " + exc.Message, "Informação", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
@@ -85,6 +86,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException exc)
             {
+                conexao.Desconectar();
                 Global.msg = exc.Message;
                 MessageBox.Show("ERRO! " + exc.Message, "Informação", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
@@ -110,6 +112,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException exc)
             {
+                conexao.Desconectar();
                 Global.msg = exc.Message;
                 MessageBox.Show("ERRO! " + exc.Message, "Informação", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;

@@ -89,6 +89,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message;
                 return false;
             }
@@ -138,6 +139,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message;
                 return false;
             }
@@ -163,6 +165,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message;
                 return false;
             }
@@ -186,6 +189,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException ex)
             {
+                conexao.Desconectar();
                 Global.msg = ex.Message;
                 return false;
             }
@@ -450,6 +454,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException e)
             {
+                conexao.Desconectar();
                 Global.msg = e.Message;
                 return null;
             }
@@ -491,6 +496,7 @@ namespace Turismo.Entidades
             }
             catch (SqlException e)
             {
+                conexao.Desconectar();
                 Global.msg = e.Message;
                 return true;
             }

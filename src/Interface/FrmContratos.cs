@@ -617,8 +617,7 @@ namespace Turismo.Interface
                     String adesivos = contratosSuprimentos.listarStr(Convert.ToInt32(txtId.Text));
                     String acessorios = carroAcessorios.listarStr(Convert.ToInt32(txtCarro.Text));
 
-                    // The agency contract uses txtValorAgencia, while the agency report below uses
-                    // txtValorCombinado.
+                    // The agency contract and the agency report below both use txtValorAgencia.
                     double valExtenso = double.Parse(Turismo.Negocio.Validacoes.StringDouble(txtValorAgencia.Text));
                     string valorExtenso = Turismo.Negocio.Validacoes.toExtenso(Convert.ToDecimal(valExtenso));
 
@@ -644,7 +643,7 @@ namespace Turismo.Interface
             if (txtSituacao.Text.Trim() == "CONFIRMADA" && int.Parse(txtContrato.Text) > 0)
             {
 
-                double valExtenso = double.Parse(Turismo.Negocio.Validacoes.StringDouble(txtValorCombinado.Text));
+                double valExtenso = double.Parse(Turismo.Negocio.Validacoes.StringDouble(txtValorAgencia.Text));
                 string valorExtenso = Turismo.Negocio.Validacoes.toExtenso(Convert.ToDecimal(valExtenso));
                 string dataExtenso = Turismo.Negocio.Validacoes.dataExtenso(DateTime.Parse(this.dtDataSolicitacao.Text), "Araucária");
                 string motorista1 = txtMotorista1.Text;
@@ -691,10 +690,11 @@ namespace Turismo.Interface
         private void btnLocDestino_Click(object sender, System.EventArgs e)
         {
             FrmDestinoLocalizar viagens = new FrmDestinoLocalizar();
-            viagens.ShowDialog();
-
-            // Global.id is set by the lookup dialog. If the dialog closes without a choice, it
-            // keeps whatever value it held before.
+            DialogResult escolha = viagens.ShowDialog();
+            viagens.Dispose();
+            // Global.id is set by the lookup dialog only when a row is chosen, so closing it
+            // without a choice leaves the previous selection alone.
+            if (escolha != DialogResult.OK) { return; }
             this.txtIDGlobal.Text = (Global.id.ToString());
             try
             {
@@ -713,7 +713,9 @@ namespace Turismo.Interface
         void btnLocCliente_Click(object sender, EventArgs e)
         {
             FrmClienteLocalizar clientes = new FrmClienteLocalizar();
-            clientes.ShowDialog();
+            DialogResult escolha = clientes.ShowDialog();
+            clientes.Dispose();
+            if (escolha != DialogResult.OK) { return; }
 
             this.txtIDGlobal.Text = (Global.id.ToString());
             // Unlike the other lookups, a load failure here is not caught.
@@ -726,7 +728,9 @@ namespace Turismo.Interface
         private void btnLocFrota_Click(object sender, System.EventArgs e)
         {
             FrmCarroLocalizar frota = new FrmCarroLocalizar();
-            frota.ShowDialog();
+            DialogResult escolha = frota.ShowDialog();
+            frota.Dispose();
+            if (escolha != DialogResult.OK) { return; }
 
             this.txtIDGlobal.Text = (Global.id.ToString());
             try
@@ -745,7 +749,9 @@ namespace Turismo.Interface
         private void btnLocMotorista_Click(object sender, EventArgs e)
         {
             FrmMotoristaLocalizar motor = new FrmMotoristaLocalizar();
-            motor.ShowDialog();
+            DialogResult escolha = motor.ShowDialog();
+            motor.Dispose();
+            if (escolha != DialogResult.OK) { return; }
 
             this.txtIDGlobal.Text = (Global.id.ToString());
             try

@@ -32,12 +32,14 @@ namespace Turismo.Interface
         private void btnLocDestino_Click(object sender, EventArgs e)
         {
             FrmDestinoLocalizar localizarDestino = new FrmDestinoLocalizar();
-            localizarDestino.ShowDialog();
+            DialogResult escolha = localizarDestino.ShowDialog();
+            localizarDestino.Dispose();
+            if (escolha != DialogResult.OK) { return; }
 
             try
             {
-                // This reads Global.id once the lookup dialog closes. Any failure while loading
-                // shows the error box.
+                // This reads Global.id once a row was chosen in the lookup dialog. Any failure
+                // while loading shows the error box.
                 carregarDestino(Turismo.Entidades.Global.id);
             }
             catch
@@ -253,7 +255,9 @@ namespace Turismo.Interface
         private void btnLocCliente_Click(object sender, EventArgs e)
         {
             FrmClienteLocalizar localizarCliente = new FrmClienteLocalizar();
-            localizarCliente.ShowDialog();
+            DialogResult escolha = localizarCliente.ShowDialog();
+            localizarCliente.Dispose();
+            if (escolha != DialogResult.OK) { return; }
 
             try
             {
@@ -277,7 +281,9 @@ namespace Turismo.Interface
         private void btnLocCarro_Click(object sender, EventArgs e)
         {
             FrmCarroLocalizar localizarCarro = new FrmCarroLocalizar();
-            localizarCarro.ShowDialog();
+            DialogResult escolha = localizarCarro.ShowDialog();
+            localizarCarro.Dispose();
+            if (escolha != DialogResult.OK) { return; }
 
             try
             {

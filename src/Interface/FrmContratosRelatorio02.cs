@@ -322,7 +322,9 @@ namespace Turismo.Interface
             List<Despesas> lDespesas = new List<Despesas>();
             lDespesas = despesas.listar2(texto, comandoOrder);
 
-            // Subreports inside the expense reports obtain their rows through this handler.
+            // Subreports inside the expense reports obtain their rows through this handler, subscribed
+            // once however many times the button is clicked.
+            reportViewer1.LocalReport.SubreportProcessing -= LocalReport_SubreportProcessing;
             reportViewer1.LocalReport.SubreportProcessing += LocalReport_SubreportProcessing;
 
             if (rbtGrupoCarro.Checked == true)
@@ -359,7 +361,8 @@ namespace Turismo.Interface
             else if (e.ReportPath == "ReportConferenciaSuprimentos")
             {
                 int cod = int.Parse(e.Parameters["idContrato"].Values[0]);
-                var textofiltro = " where tipo = 2";
+                // The conference supplies (type 2) that this contract carries.
+                var textofiltro = " where tipo = 2 and suprimento in (select suprimento from contratosSuprimentos where idContrato = " + cod + ")";
 
                 Suprimentos suprimento = new Suprimentos();
                 List<Suprimentos> lsuprimento = new List<Suprimentos>();

@@ -299,7 +299,7 @@ namespace Turismo.Interface
             // situation are listed.
             compara = " where c.dataSaida between '" + di + "' and '" + df + "'";
 
-            compara = compara + " and c.idmotorista1 = " + idmotorista;
+            compara = compara + " and (c.idmotorista1 = " + idmotorista + " or c.idmotorista2 = " + idmotorista + ")";
 
             Contrato cont = new Contrato();
             List<Contrato> listaC = new List<Contrato>();
@@ -334,8 +334,8 @@ namespace Turismo.Interface
 
                     listaM.Add(m);
                 }
-                // The query matches only idmotorista1, so this branch adds rows only when the same
-                // driver is also in slot 2.
+                // The query matches either slot, so this branch adds the contracts where the driver
+                // is in slot 2.
                 if (c.idMotorista2 == int.Parse(idmotorista))
                 {
                     Contrato m = new Contrato();

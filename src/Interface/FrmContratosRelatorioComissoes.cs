@@ -114,6 +114,10 @@ namespace Turismo.Interface
 
             List<Turismo.Entidades.Pagamentos> _lista = new List<Turismo.Entidades.Pagamentos>();
             _lista = p.listarComissoes(query, 2);
+            foreach (Entidades.Pagamentos item in _lista ?? new List<Pagamentos>())
+            {
+                valorTotal += item.valor_comissao;
+            }
 
             var titulo = "Faturamento TRANSFER no período de " + txtDataInicial.Text + " à " + txtDataFinal.Text;
 

@@ -76,7 +76,7 @@ namespace Turismo.Interface
             AutoUpdater.Mandatory = true;
             AutoUpdater.UpdateMode = Mode.Forced;
             AutoUpdater.DownloadPath = Application.StartupPath;
-            AutoUpdater.Start("http://atualizacao.example/_AtualizaTurismo/AtualizaTur.xml");
+            AutoUpdater.Start("https://atualizacao.example/_AtualizaTurismo/AtualizaTur.xml");
         }
 
         private void finalizarToolStripMenuItem_Click(object sender, EventArgs e)
@@ -325,6 +325,7 @@ namespace Turismo.Interface
             {
                 var Interface = new FrmLogin();
                 Interface.ShowDialog();
+                Interface.Dispose();
                 carregaMenu();
             }
         }

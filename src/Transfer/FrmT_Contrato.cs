@@ -45,7 +45,7 @@ namespace Turismo.Transfer
         {
             try {
                 int x = Convert.ToInt32(txtContrato.Text);
-                return true;
+                return x > 0;
             }catch
             {
                 return false;
@@ -96,11 +96,10 @@ namespace Turismo.Transfer
                     contrato.id = contrato.getId();
                     contrato.contrato = contrato.getcontrato();
 
-                    txtId.Text = contrato.id.ToString();
-                    txtContrato.Text = contrato.contrato.ToString();
-
                     if (contrato.insert(contrato))
                     {
+                        txtId.Text = contrato.id.ToString();
+                        txtContrato.Text = contrato.contrato.ToString();
                         msgretorno = "OK! Novo registrado gravado com sucesso...";
                     } else {
                         msgretorno = Global.msg;

@@ -217,15 +217,26 @@ namespace Turismo.Stubs.SqlServer
             string proc = nome == 0xFFFF ? "#" + r.ReadUInt16() : Encoding.Unicode.GetString(r.ReadBytes(nome * 2));
             r.ReadUInt16();
             List<KeyValuePair<string, object>> parametros = new List<KeyValuePair<string, object>>();
+            string semValor = null;
             while (r.BaseStream.Position < r.BaseStream.Length)
             {
                 string nomeParam = Encoding.Unicode.GetString(r.ReadBytes(r.ReadByte() * 2));
-                r.ReadByte();
+                // fDefaultValue: o cliente não mandou valor (no SqlClient, Value == null)
+                if ((r.ReadByte() & 0x02) != 0 && semValor == null)
+                {
+                    semValor = nomeParam;
+                }
                 parametros.Add(new KeyValuePair<string, object>(nomeParam, LerValor(r)));
             }
             if ((proc != "#10" && !proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase)) || parametros.Count == 0)
             {
                 Enviar(w => { Erro(w, 2812, "Could not find stored procedure '" + proc + "'."); Done(w, 0xFE, 0x02, 0, 0); });
+                return;
+            }
+            if (semValor != null)
+            {
+                // como o SQL Server: parâmetro declarado sem valor e sem padrão é erro
+                Enviar(w => { Erro(w, 8178, "The parameterized query '" + parametros[1].Value + "' expects the parameter '" + semValor + "', which was not supplied."); Done(w, 0xFE, 0x02, 0, 0); });
                 return;
             }
             Dictionary<string, object> valores = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
