@@ -535,8 +535,8 @@ namespace Turismo.Interface
             this.Name = "FrmContratosRelatorio01";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Relatório - Viagens / Movimento.";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmContratoRelDestino_FormClosing);
-            this.Load += new System.EventHandler(this.FrmContratoRelatorios1_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmContratosRelatorio01_FormClosing);
+            this.Load += new System.EventHandler(this.FrmContratosRelatorio01_Load);
             ((System.ComponentModel.ISupportInitialize)(this.ContratoBindingSource)).EndInit();
             this.groupBox6.ResumeLayout(false);
             this.groupBox6.PerformLayout();

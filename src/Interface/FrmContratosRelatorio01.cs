@@ -24,7 +24,7 @@ namespace Turismo.Interface
         /// </summary>
         private string order = " order by c.dataSaida";
 
-        private void FrmContratoRelatorios1_Load(object sender, EventArgs e)
+        private void FrmContratosRelatorio01_Load(object sender, EventArgs e)
         {
 
         }
@@ -65,8 +65,8 @@ namespace Turismo.Interface
             string titulo = "Viagens";
 
             // The converted dates go into the SQL text and, unchanged, into the report parameters.
-            string dataInicial = Validacoes.dataBD(txtDataInicial.Text.ToString());
-            string dataFinal = Validacoes.dataBD(txtDataFinal.Text.ToString());
+            string dataInicial = Validacoes.dataBD(txtDataInicial.Text);
+            string dataFinal = Validacoes.dataBD(txtDataFinal.Text);
 
             // Período e Situação
             condicao = " where c.dataSaida between '" + dataInicial + "' and '" + dataFinal + "'";
@@ -123,14 +123,14 @@ namespace Turismo.Interface
             {
                 // Doubling each apostrophe keeps a name like D'ÁVILA inside the quoted SQL
                 // literal. The title keeps the undoubled text.
-                condicao += " and d.destino = " + "'" + txtRelDestino.Text.ToString().Trim().Replace("'", "''") + "'";
-                titulo += " - Destino: " + txtRelDestino.Text.ToString().Trim();
+                condicao += " and d.destino = " + "'" + txtRelDestino.Text.Trim().Replace("'", "''") + "'";
+                titulo += " - Destino: " + txtRelDestino.Text.Trim();
             }
 
             if (rbtFCliente.Checked)
             {
-                condicao += " and cl.nome = " + "'" + txtCliente.Text.ToString().Trim().Replace("'", "''") + "'";
-                titulo += " - Cliente: " + txtCliente.Text.ToString().Trim();
+                condicao += " and cl.nome = " + "'" + txtCliente.Text.Trim().Replace("'", "''") + "'";
+                titulo += " - Cliente: " + txtCliente.Text.Trim();
             }
 
             if (rbtFCarro.Checked)
@@ -245,7 +245,7 @@ namespace Turismo.Interface
 
         }
 
-        private void FrmContratoRelDestino_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmContratosRelatorio01_FormClosing(object sender, FormClosingEventArgs e)
         {
             // This releases the sandbox AppDomain the local report ran in when the form closes.
             reportViewer1.LocalReport.ReleaseSandboxAppDomain();

@@ -181,8 +181,8 @@ namespace Turismo.Interface
             this.Name = "FrmContratosRelatorioComissoes";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Relatórios de Comissões das Viagens";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmContratoRelatorio03_FormClosing);
-            this.Load += new System.EventHandler(this.FrmContratoRelatorio03_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmContratosRelatorioComissoes_FormClosing);
+            this.Load += new System.EventHandler(this.FrmContratosRelatorioComissoes_Load);
             ((System.ComponentModel.ISupportInitialize)(this.ContratoBindingSource)).EndInit();
             this.gboxPeriodo.ResumeLayout(false);
             this.gboxPeriodo.PerformLayout();

@@ -20,7 +20,7 @@ namespace Turismo.Interface
             InitializeComponent();
         }
 
-        private void FrmContratoRelatorio03_Load(object sender, EventArgs e)
+        private void FrmContratosRelatorioComissoes_Load(object sender, EventArgs e)
         {
             // Subscribed once per form load, so each subreport render in any of the four reports
             // goes through LocalReport_SubreportProcessing.
@@ -28,7 +28,7 @@ namespace Turismo.Interface
             reportViewer1.RefreshReport();
         }  
 
-        private void FrmContratoRelatorio03_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmContratosRelatorioComissoes_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Frees the app domain the local report runs its expressions in when the form closes.
             this.reportViewer1.LocalReport.ReleaseSandboxAppDomain();
@@ -37,12 +37,12 @@ namespace Turismo.Interface
         private void btnEmissor_Click(object sender, EventArgs e)
         {
             string query = "";
-            string __dataInicial = Validacoes.dataBD(txtDataInicial.Text.ToString());
-            string __dataFinal = Validacoes.dataBD(txtDataFinal.Text.ToString());
+            string dataInicial = Validacoes.dataBD(txtDataInicial.Text);
+            string dataFinal = Validacoes.dataBD(txtDataFinal.Text);
             string dataSaida = DateTime.Now.ToShortDateString();
             // BETWEEN includes both end dates. Only confirmed contracts whose departure is on or
             // before the payment date are counted.
-            query = " where r.data between " + "'" + __dataInicial + "'" + " and " + "'" + __dataFinal + "'" + " and c.datasaida <= r.data and c.situacao = 'CONFIRMADA'";
+            query = " where r.data between " + "'" + dataInicial + "'" + " and " + "'" + dataFinal + "'" + " and c.datasaida <= r.data and c.situacao = 'CONFIRMADA'";
 
             Turismo.Entidades.Pagamentos p = new Entidades.Pagamentos();
             Turismo.Entidades.Usuarios u = new Entidades.Usuarios();
@@ -51,11 +51,11 @@ namespace Turismo.Interface
             u = u.carregarCoord();
             string query2 = query + " and c.emissor <> '" + u.usuario.Trim() + "'";
             int grpVendas = u.grupoVendas();
-            List<Turismo.Entidades.Pagamentos> _lista = new List<Turismo.Entidades.Pagamentos>();
-            _lista = p.listarComissoes(query, 1);
+            List<Turismo.Entidades.Pagamentos> lista = new List<Turismo.Entidades.Pagamentos>();
+            lista = p.listarComissoes(query, 1);
             double total = 0;
             double totalCoord = 0;
-            foreach (Entidades.Pagamentos item in _lista)
+            foreach (Entidades.Pagamentos item in lista)
             {
                 if (item.tipoComissao == 1) //Emissor
                 {
@@ -96,25 +96,25 @@ namespace Turismo.Interface
             reportViewer1.LocalReport.SetParameters(p1);
             // This binding source backs DataSetComissoes in every report. Here it carries
             // Pagamentos rows, while the invoiced reports give it Contrato rows.
-            ContratoBindingSource.DataSource = _lista;
+            ContratoBindingSource.DataSource = lista;
             reportViewer1.RefreshReport();
         }
 
         private void btnTransfer_Click(object sender, EventArgs e)
         {
             string query = "";
-            string __dataInicial = Validacoes.dataBD(txtDataInicial.Text.ToString());
-            string __dataFinal = Validacoes.dataBD(txtDataFinal.Text.ToString());
+            string dataInicial = Validacoes.dataBD(txtDataInicial.Text);
+            string dataFinal = Validacoes.dataBD(txtDataFinal.Text);
             // Unlike the paid-by-issuer query, this one has no situacao or departure-date
             // condition.
-            query = " where r.data between " + "'" + __dataInicial + "'" + " and " + "'" + __dataFinal + "'";
+            query = " where r.data between " + "'" + dataInicial + "'" + " and " + "'" + dataFinal + "'";
             query += " and cl.transfer = 1";
             double valorTotal = 0;
             Turismo.Entidades.Pagamentos p = new Pagamentos();
 
-            List<Turismo.Entidades.Pagamentos> _lista = new List<Turismo.Entidades.Pagamentos>();
-            _lista = p.listarComissoes(query, 2);
-            foreach (Entidades.Pagamentos item in _lista ?? new List<Pagamentos>())
+            List<Turismo.Entidades.Pagamentos> lista = new List<Turismo.Entidades.Pagamentos>();
+            lista = p.listarComissoes(query, 2);
+            foreach (Entidades.Pagamentos item in lista ?? new List<Pagamentos>())
             {
                 valorTotal += item.valor_comissao;
             }
@@ -127,7 +127,7 @@ namespace Turismo.Interface
             p1[1] = new ReportParameter("total", valorTotal.ToString());
 
             reportViewer1.LocalReport.SetParameters(p1);
-            ContratoBindingSource.DataSource = _lista;
+            ContratoBindingSource.DataSource = lista;
             reportViewer1.RefreshReport();
         }
 
@@ -145,16 +145,16 @@ namespace Turismo.Interface
         {
             string query = "";
             string finalQuery = " order by c.emissor, c.dataSaida";
-            string __dataInicial = Validacoes.dataBD(txtDataInicial.Text.ToString());
-            string __dataFinal = Validacoes.dataBD(txtDataFinal.Text.ToString());
+            string dataInicial = Validacoes.dataBD(txtDataInicial.Text);
+            string dataFinal = Validacoes.dataBD(txtDataFinal.Text);
             // Invoiced reports filter on the contract's departure date, so a contract falls in the
             // period it departs, not the period it was paid.
-            query = " where c.dataSaida between " + "'" + __dataInicial + "'" + " and " + "'" + __dataFinal + "'";
+            query = " where c.dataSaida between " + "'" + dataInicial + "'" + " and " + "'" + dataFinal + "'";
             query += " and c.situacao = 'CONFIRMADA'";
 
             Turismo.Entidades.Contrato c = new Entidades.Contrato();
-            List<Turismo.Entidades.Contrato> _lista = new List<Turismo.Entidades.Contrato>();
-            _lista = c.listarData(query, finalQuery, false, false, 1);
+            List<Turismo.Entidades.Contrato> lista = new List<Turismo.Entidades.Contrato>();
+            lista = c.listarData(query, finalQuery, false, false, 1);
 
             // The sum uses the same filter as the list without the ordering clause, so the total
             // covers exactly the listed rows.
@@ -168,7 +168,7 @@ namespace Turismo.Interface
             p1[1] = new ReportParameter("total", valorTotal.ToString());
 
             reportViewer1.LocalReport.SetParameters(p1);
-            ContratoBindingSource.DataSource = _lista;
+            ContratoBindingSource.DataSource = lista;
             reportViewer1.RefreshReport();
         }
 
@@ -176,14 +176,14 @@ namespace Turismo.Interface
         {
             string query = "";
             string finalQuery = " order by c.emissor, c.dataSaida";
-            string __dataInicial = Validacoes.dataBD(txtDataInicial.Text.ToString());
-            string __dataFinal = Validacoes.dataBD(txtDataFinal.Text.ToString());
-            query = " where c.dataSaida between " + "'" + __dataInicial + "'" + " and " + "'" + __dataFinal + "'";
+            string dataInicial = Validacoes.dataBD(txtDataInicial.Text);
+            string dataFinal = Validacoes.dataBD(txtDataFinal.Text);
+            query = " where c.dataSaida between " + "'" + dataInicial + "'" + " and " + "'" + dataFinal + "'";
             query += " and c.situacao = 'CONFIRMADA' and cl.transfer = 1";
 
             Turismo.Entidades.Contrato c = new Entidades.Contrato();
-            List<Turismo.Entidades.Contrato> _lista = new List<Turismo.Entidades.Contrato>();
-            _lista = c.listarData(query, finalQuery, false, false, 2);
+            List<Turismo.Entidades.Contrato> lista = new List<Turismo.Entidades.Contrato>();
+            lista = c.listarData(query, finalQuery, false, false, 2);
             double valorTotal = c.somarValores(query);
             var titulo = "Faturamento TRANSFER no período de " + txtDataInicial.Text + " à " + txtDataFinal.Text;
 
@@ -192,7 +192,7 @@ namespace Turismo.Interface
             p1[0] = new ReportParameter("titulo", titulo);
             p1[1] = new ReportParameter("total", valorTotal.ToString());
             reportViewer1.LocalReport.SetParameters(p1);
-            ContratoBindingSource.DataSource = _lista;
+            ContratoBindingSource.DataSource = lista;
             reportViewer1.RefreshReport();
         }
 
