@@ -20,7 +20,6 @@ namespace Turismo.Interface
         CarroAcessorios carroAcessorios = new CarroAcessorios();
         Limpar limpar = new Limpar();
         bool novo = false;
-        string str = "";
 
         public FrmContratos() => InitializeComponent();
 
@@ -286,7 +285,7 @@ namespace Turismo.Interface
             new FrmClienteLocalizar().ShowDialog();
             if (Global.id > 0)
             {
-                carregarCliente2(Global.id);
+                carregarCliente(Global.id);
                 txtIdCliente.Text = cliente.id.ToString();
                 txtNome.Text = cliente.nome;
                 txtResponsavel.Text = cliente.responsavel1Nome;
@@ -300,7 +299,7 @@ namespace Turismo.Interface
             new FrmDestinoLocalizar().ShowDialog();
             if (Global.id > 0)
             {
-                carregarDestino2(Global.id);
+                carregarDestino(Global.id);
                 txtIdDestino.Text = destino.id.ToString();
                 txtDestino.Text = destino.destino;
                 txtKmsProgramado.Text = destino.kms.ToString();
@@ -313,7 +312,7 @@ namespace Turismo.Interface
             new FrmCarroLocalizar().ShowDialog();
             if (Global.id > 0)
             {
-                carregarCarro2(Global.id);
+                carregarCarro(Global.id);
                 txtCarro.Text = carro.carro.ToString();
                 txtCarroDesc.Text = carro.tipo + " - " + carro.placa;
             }

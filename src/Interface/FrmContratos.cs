@@ -58,7 +58,6 @@ namespace Turismo.Interface
             {
                 double val = double.Parse(Turismo.Negocio.Validacoes.StringDouble(txtDespValor.Text));
                 this.txtDespValor.Text = val.ToString("C", CultureInfo.CurrentCulture);
-			    this.str = "";
             }
             catch
             {
@@ -203,7 +202,7 @@ namespace Turismo.Interface
             // The sum of every listed receipt is written back through UpdateValorPago, so each add
             // or delete of a receipt also refreshes the stored paid amount. The receipts are
             // listed by txtContrato, but the update is keyed by txtId.
-            txtValorPago.Text = txtValorPago.Text = total.ToString("C", System.Globalization.CultureInfo.CurrentCulture);
+            txtValorPago.Text = total.ToString("C", System.Globalization.CultureInfo.CurrentCulture);
 
             contrato.UpdateValorPago(int.Parse(txtId.Text),total);
 
@@ -409,7 +408,7 @@ namespace Turismo.Interface
             {
                 int id = Convert.ToInt32(dataGridRecibos.Rows[e.RowIndex].Cells[0].Value);
                 String desc = dataGridRecibos.Rows[e.RowIndex].Cells[3].Value.ToString();
-                string recebedoe = txtNome.Text;
+                string recebedor = txtNome.Text;
                 // Cells 2 and 1 hold the value and the date, by the same column order.
                 decimal vlr = Convert.ToDecimal(dataGridRecibos.Rows[e.RowIndex].Cells[2].Value);
                 string valorExt = Turismo.Negocio.Validacoes.toExtenso(vlr);
@@ -418,7 +417,7 @@ namespace Turismo.Interface
 
                 if ((MessageBox.Show("Confirma impressão do recibo " + desc + "?", "Confirmação.", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes))
                 {
-                    FrmRecibos impRec = new FrmRecibos(recebedoe, id, valorExt, data);
+                    FrmRecibos impRec = new FrmRecibos(recebedor, id, valorExt, data);
                     Global.contrato = int.Parse(txtId.Text);
                     impRec.Show();
                 }
@@ -436,7 +435,7 @@ namespace Turismo.Interface
             string motorista1 = txtMotorista1.Text;
             string motorista2 = txtMotorista2.Text;
             string cliente = txtNome.Text;
-            string resposavel = txtResponsavel.Text;
+            string responsavel = txtResponsavel.Text;
             string foneresp = mtxtFoneComercial.Text;
 
             // Each blank field is replaced by a single space, so the report always receives a
@@ -458,7 +457,7 @@ namespace Turismo.Interface
 
             if (string.IsNullOrWhiteSpace(txtResponsavel.Text))
             {
-                resposavel = " ";
+                responsavel = " ";
             }
 
             if (string.IsNullOrWhiteSpace(mtxtFoneComercial.Text))
@@ -466,7 +465,7 @@ namespace Turismo.Interface
                 foneresp = " ";
             }
 
-            FrmContratosViagRelatorio impRelv = new FrmContratosViagRelatorio(valorExtenso, dataExtenso, motorista1, motorista2, cliente, resposavel, foneresp);
+            FrmContratosViagRelatorio impRelv = new FrmContratosViagRelatorio(valorExtenso, dataExtenso, motorista1, motorista2, cliente, responsavel, foneresp);
             Global.contrato = int.Parse(txtId.Text);
             impRelv.Show();
             }
@@ -649,7 +648,7 @@ namespace Turismo.Interface
                 string motorista1 = txtMotorista1.Text;
                 string motorista2 = txtMotorista2.Text;
                 string cliente = txtNome.Text;
-                string resposavel = txtResponsavel.Text;
+                string responsavel = txtResponsavel.Text;
                 string foneresp = mtxtFoneComercial.Text;
 
                 if (string.IsNullOrWhiteSpace(txtMotorista1.Text))
@@ -669,7 +668,7 @@ namespace Turismo.Interface
 
                 if (string.IsNullOrWhiteSpace(txtResponsavel.Text))
                 {
-                    resposavel = " ";
+                    responsavel = " ";
                 }
 
                 if (string.IsNullOrWhiteSpace(mtxtFoneComercial.Text))
@@ -677,7 +676,7 @@ namespace Turismo.Interface
                     foneresp = " ";
                 }
 
-                FrmContratosViagRelatorio impRelv = new FrmContratosViagRelatorio(valorExtenso, dataExtenso, motorista1, motorista2, cliente, resposavel, foneresp);
+                FrmContratosViagRelatorio impRelv = new FrmContratosViagRelatorio(valorExtenso, dataExtenso, motorista1, motorista2, cliente, responsavel, foneresp);
                 Global.contrato = int.Parse(txtId.Text);
                 impRelv.Show();
             }
@@ -698,14 +697,14 @@ namespace Turismo.Interface
             this.txtIDGlobal.Text = (Global.id.ToString());
             try
             {
-                this.carregarDestino2(Global.id);
+                this.carregarDestino(Global.id);
             }
             catch
             {
                 MessageBox.Show("ERRO, carregar registro, verifique...", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
-        void carregarDestino2(int id)
+        void carregarDestino(int id)
         {
             this.destino = this.destino.carregar(id);
         }
@@ -719,9 +718,9 @@ namespace Turismo.Interface
 
             this.txtIDGlobal.Text = (Global.id.ToString());
             // Unlike the other lookups, a load failure here is not caught.
-            this.carregarCliente2(Global.id);            
+            this.carregarCliente(Global.id);            
         }
-        void carregarCliente2(int id)
+        void carregarCliente(int id)
         {
             this.cliente = this.cliente.carregar(id);
         }
@@ -735,14 +734,14 @@ namespace Turismo.Interface
             this.txtIDGlobal.Text = (Global.id.ToString());
             try
             {
-                this.carregarCarro2(Global.id);
+                this.carregarCarro(Global.id);
             }
             catch
             {
                 MessageBox.Show("ERRO, carregar carro, verifique...", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
-        void carregarCarro2(int id)
+        void carregarCarro(int id)
         {
             carro = carro.atualizar(id);
         }
@@ -799,7 +798,7 @@ namespace Turismo.Interface
         }
 
         #endregion
-        #region RelatOrdenPorData
+        #region RelatAcertoViagem
         private void btnAcertoRel_Click(object sender, EventArgs e)
         {
             if (txtSituacao.Text.Trim() == "CONFIRMADA" && int.Parse(txtContrato.Text) > 0)
@@ -845,7 +844,7 @@ namespace Turismo.Interface
                 string motorista1 = txtMotorista1.Text;
                 string motorista2 = txtMotorista2.Text;
                 string cliente = txtNome.Text;
-                string resposavel = txtResponsavel.Text;
+                string responsavel = txtResponsavel.Text;
 
                 if (string.IsNullOrWhiteSpace(txtMotorista1.Text))
                 {
@@ -864,10 +863,10 @@ namespace Turismo.Interface
 
                 if (string.IsNullOrWhiteSpace(txtResponsavel.Text))
                 {
-                    resposavel = " ";
+                    responsavel = " ";
                 }
 
-                FrmContratosAcertoV impAcertoV = new FrmContratosAcertoV(motorista1, motorista2, cliente, resposavel, dest1, dest2, total1, total2);
+                FrmContratosAcertoV impAcertoV = new FrmContratosAcertoV(motorista1, motorista2, cliente, responsavel, dest1, dest2, total1, total2);
                 Global.contrato = int.Parse(txtId.Text);
                 impAcertoV.Show();
             }

@@ -196,7 +196,7 @@ namespace Turismo.Interface
         {
             try
             {
-                string vData = Validacoes.dataBD(dtDataViagem.Text.ToString());
+                string vData = Validacoes.dataBD(dtDataViagem.Text);
                 condicao = " where c.datasaida = '" + vData + "'";
                 order = " order by c.contrato";
                 carregarGrid();

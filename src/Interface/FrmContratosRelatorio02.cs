@@ -48,8 +48,8 @@ namespace Turismo.Interface
             string texto = "";
             string comandoOrder = " order by c.dataSaida";
 
-            string strDataInicial = Validacoes.dataBD(txtDataInicial.Text.ToString());
-            string strDataFinal = Validacoes.dataBD(txtDataFinal.Text.ToString());
+            string strDataInicial = Validacoes.dataBD(txtDataInicial.Text);
+            string strDataFinal = Validacoes.dataBD(txtDataFinal.Text);
             string strTitulo = "Comissões de Motoristas - Período de " + txtDataInicial.Text + " à " + txtDataFinal.Text;
 
             // BETWEEN includes both end dates.
@@ -152,8 +152,8 @@ namespace Turismo.Interface
             string texto = "";
             string comandoOrder = " order by c.carro, c.dataSaida";
 
-            string strDataInicial = Validacoes.dataBD(txtDataInicial.Text.ToString());
-            string strDataFinal = Validacoes.dataBD(txtDataFinal.Text.ToString());
+            string strDataInicial = Validacoes.dataBD(txtDataInicial.Text);
+            string strDataFinal = Validacoes.dataBD(txtDataFinal.Text);
             string strTitulo = "Dias de Viagem - Período de " + txtDataInicial.Text + " à " + txtDataFinal.Text;
 
             texto = " where c.dataSaida between '" + strDataInicial + "' and '" + strDataFinal + "'";
@@ -190,8 +190,8 @@ namespace Turismo.Interface
             string texto = "";
             string comandoOrder = " order by c.carro, c.dataSaida";
 
-            string strDataInicial = Validacoes.dataBD(txtDataInicial.Text.ToString());
-            string strDataFinal = Validacoes.dataBD(txtDataFinal.Text.ToString());
+            string strDataInicial = Validacoes.dataBD(txtDataInicial.Text);
+            string strDataFinal = Validacoes.dataBD(txtDataFinal.Text);
             string strTitulo = "Faturamento no período de " + txtDataInicial.Text + " à " + txtDataFinal.Text;
 
             texto = " where c.dataSaida between '" + strDataInicial + "' and '" + strDataFinal + "'";
@@ -239,8 +239,8 @@ namespace Turismo.Interface
             // Ordering by ct.tipo requires the query assembled by listarData to expose that alias.
             string comandoOrder = " order by ct.tipo, c.dataSaida";
 
-            string strDataInicial = Validacoes.dataBD(txtDataInicial.Text.ToString());
-            string strDataFinal = Validacoes.dataBD(txtDataFinal.Text.ToString());
+            string strDataInicial = Validacoes.dataBD(txtDataInicial.Text);
+            string strDataFinal = Validacoes.dataBD(txtDataFinal.Text);
             string strTitulo = "Faturamento no período de " + txtDataInicial.Text + " à " + txtDataFinal.Text;
 
             texto = " where c.dataSaida between '" + strDataInicial + "' and '" + strDataFinal + "'";

@@ -64,8 +64,8 @@ namespace Turismo.Interface
 
             // dataBD turns the picker's displayed text into the string used in SQL. BETWEEN
             // includes both end dates.
-            string di = Negocio.Validacoes.dataBD(txtDataInicial.Text.ToString());
-            string df = Negocio.Validacoes.dataBD(txtDataFinal.Text.ToString());
+            string di = Negocio.Validacoes.dataBD(txtDataInicial.Text);
+            string df = Negocio.Validacoes.dataBD(txtDataFinal.Text);
 
             compara = " where c.dataSaida between '" + di + "' and '" + df + "'";
 
@@ -110,8 +110,8 @@ namespace Turismo.Interface
             string compara = "";
             string ordem = " order by c.motivoviagem, c.dataSaida";
 
-            string di = Negocio.Validacoes.dataBD(txtDataInicial.Text.ToString());
-            string df = Negocio.Validacoes.dataBD(txtDataFinal.Text.ToString());
+            string di = Negocio.Validacoes.dataBD(txtDataInicial.Text);
+            string df = Negocio.Validacoes.dataBD(txtDataFinal.Text);
 
             compara = " where c.dataSaida between '" + di + "' and '" + df + "'";
 
@@ -149,8 +149,8 @@ namespace Turismo.Interface
             string compara = "";
             string ordem = " order by c.tipoviagem, c.dataSaida";
 
-            string di = Negocio.Validacoes.dataBD(txtDataInicial.Text.ToString());
-            string df = Negocio.Validacoes.dataBD(txtDataFinal.Text.ToString());
+            string di = Negocio.Validacoes.dataBD(txtDataInicial.Text);
+            string df = Negocio.Validacoes.dataBD(txtDataFinal.Text);
 
             compara = " where c.dataSaida between '" + di + "' and '" + df + "'";
 
@@ -195,8 +195,8 @@ namespace Turismo.Interface
             string compara = "";
             string ordem = " order by c.emissor, c.dataSaida";
 
-            string di = Negocio.Validacoes.dataBD(txtDataInicial.Text.ToString());
-            string df = Negocio.Validacoes.dataBD(txtDataFinal.Text.ToString());
+            string di = Negocio.Validacoes.dataBD(txtDataInicial.Text);
+            string df = Negocio.Validacoes.dataBD(txtDataFinal.Text);
 
             compara = " where c.dataSaida between '" + di + "' and '" + df + "'";
 
@@ -240,8 +240,8 @@ namespace Turismo.Interface
             string compara = "";
             string ordem = " order by c.dataSaida";
 
-            string di = Negocio.Validacoes.dataBD(txtDataInicial.Text.ToString());
-            string df = Negocio.Validacoes.dataBD(txtDataFinal.Text.ToString());
+            string di = Negocio.Validacoes.dataBD(txtDataInicial.Text);
+            string df = Negocio.Validacoes.dataBD(txtDataFinal.Text);
 
             compara = " where c.dataSaida between '" + di + "' and '" + df + "' and viagem1 = 1";
 
@@ -289,8 +289,8 @@ namespace Turismo.Interface
             string compara = "";
             string ordem = " order by c.dataSaida";
 
-            string di = Negocio.Validacoes.dataBD(txtDataInicial.Text.ToString());
-            string df = Negocio.Validacoes.dataBD(txtDataFinal.Text.ToString());
+            string di = Negocio.Validacoes.dataBD(txtDataInicial.Text);
+            string df = Negocio.Validacoes.dataBD(txtDataFinal.Text);
 
             // With no driver selected, SelectedValue is null and this line throws. The value comes
             // from the "id" member set in carregarMotorista.

@@ -50,7 +50,7 @@ namespace Turismo.Interface
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
             this.conferênciaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.agendaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.tToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.transferToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.contratosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.contratantesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.contratantesToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -91,7 +91,7 @@ namespace Turismo.Interface
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.cadastrosToolStripMenuItem,
             this.viagensTurismoToolStripMenuItem,
-            this.tToolStripMenuItem,
+            this.transferToolStripMenuItem,
             this.uPAXToolStripMenuItem,
             this.opçõesToolStripMenuItem,
             this.finalizarToolStripMenuItem,
@@ -389,19 +389,19 @@ namespace Turismo.Interface
             this.agendaToolStripMenuItem.Text = "Agenda";
             this.agendaToolStripMenuItem.Click += new System.EventHandler(this.agendaToolStripMenuItem_Click);
             // 
-            // tToolStripMenuItem
+            // transferToolStripMenuItem
             // 
-            this.tToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.transferToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.contratosToolStripMenuItem,
             this.contratantesToolStripMenuItem});
-            this.tToolStripMenuItem.Enabled = false;
-            this.tToolStripMenuItem.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tToolStripMenuItem.ForeColor = System.Drawing.Color.White;
-            this.tToolStripMenuItem.Image = global::Turismo.Properties.Resources.INDBUL2A;
-            this.tToolStripMenuItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.tToolStripMenuItem.Name = "tToolStripMenuItem";
-            this.tToolStripMenuItem.Size = new System.Drawing.Size(79, 19);
-            this.tToolStripMenuItem.Text = "Transfer";
+            this.transferToolStripMenuItem.Enabled = false;
+            this.transferToolStripMenuItem.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.transferToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.transferToolStripMenuItem.Image = global::Turismo.Properties.Resources.INDBUL2A;
+            this.transferToolStripMenuItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.transferToolStripMenuItem.Name = "transferToolStripMenuItem";
+            this.transferToolStripMenuItem.Size = new System.Drawing.Size(79, 19);
+            this.transferToolStripMenuItem.Text = "Transfer";
             // 
             // contratosToolStripMenuItem
             // 
@@ -764,7 +764,7 @@ namespace Turismo.Interface
         private System.Windows.Forms.ToolStripMenuItem loginUsuarioToolStripMenuItem;
         private System.Windows.Forms.Button btnLoginUsuario;
         private System.Windows.Forms.ToolStripMenuItem alterarSenhaToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem tToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem transferToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem contratantesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem contratantesToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem naviosToolStripMenuItem;

@@ -384,13 +384,13 @@ namespace Turismo.Interface
 
             if (Perfil.transfer == true)
             {
-                tToolStripMenuItem.Enabled = true;
+                transferToolStripMenuItem.Enabled = true;
                 uPAXToolStripMenuItem.Enabled = true;
                 
             }
             else
             {
-                tToolStripMenuItem.Enabled = false;
+                transferToolStripMenuItem.Enabled = false;
                 uPAXToolStripMenuItem.Enabled = false;
                 
             }
