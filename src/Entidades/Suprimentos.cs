@@ -13,8 +13,8 @@ namespace Turismo.Entidades
 
         public bool insert(Suprimentos suprimentos)
         {
-            string str = "insert into suprimentos (suprimento, tipo, qtde) ";
-            string cmdText = str + "values (";
+            string cmdText = "insert into suprimentos (suprimento, tipo, qtde) ";
+            cmdText = cmdText + "values (";
             cmdText = cmdText + "@suprimento";
             cmdText = cmdText + ",@tipo";
             cmdText = cmdText + ",@qtde";
@@ -43,8 +43,7 @@ namespace Turismo.Entidades
 
         public bool delete(int id)
         {
-            string str = "delete from suprimentos";
-            string cmdText = str + " where id = @id";
+            string cmdText = "delete from suprimentos where id = @id";
             try
             {
                 this.conexao.Conectar();

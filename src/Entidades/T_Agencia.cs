@@ -32,12 +32,10 @@ namespace Turismo.Entidades
                 try
                 {
                     agencia.comissao = Convert.ToDouble(reader["comissao"]);
-                    continue;
                 }
                 catch
                 {
                     agencia.comissao = 0.0;
-                    continue;
                 }
             }
             this.conexao.Desconectar();
@@ -46,8 +44,7 @@ namespace Turismo.Entidades
 
         public bool delete(int id)
         {
-            string str = "delete from t_agencia";
-            string cmdText = str + " where id = @id";
+            string cmdText = "delete from t_agencia where id = @id";
             try
             {
                 this.conexao.Conectar();
@@ -69,13 +66,13 @@ namespace Turismo.Entidades
 
         public bool insert(T_Agencia agencia)
         {
-            string str = "insert into T_Agencia (";
-            str = str + "nome, endereco, cidade";
-            str = str + ", uf, cnpj, agente, observacoes, comissao";
-            str = str + ") values (";
-            string str2 = str + "@nome, @endereco, @cidade";
-            str2 = str2 + ", @uf, @cnpj, @agente, @observacoes";
-            string cmdText = str2 + ", @comissao)";
+            string cmdText = "insert into T_Agencia (";
+            cmdText = cmdText + "nome, endereco, cidade";
+            cmdText = cmdText + ", uf, cnpj, agente, observacoes, comissao";
+            cmdText = cmdText + ") values (";
+            cmdText = cmdText + "@nome, @endereco, @cidade";
+            cmdText = cmdText + ", @uf, @cnpj, @agente, @observacoes";
+            cmdText = cmdText + ", @comissao)";
             try
             {
                 this.conexao.Conectar();
@@ -123,15 +120,15 @@ namespace Turismo.Entidades
 
         public bool update(T_Agencia agencia)
         {
-            string str = "update T_Agencia set";
-            str = str + " nome = @nome";
-            str = str + ", endereco = @endereco";
-            str = str + ", cidade = @cidade";
-            str = str + ", uf = @uf";
-            str = str + ", cnpj = @cnpj";
-            str = str + ", agente = @agente";
-            str = str + ", observacoes = @observacoes";
-            string cmdText = (str + ", comissao = @comissao where id = @id");
+            string cmdText = "update T_Agencia set";
+            cmdText = cmdText + " nome = @nome";
+            cmdText = cmdText + ", endereco = @endereco";
+            cmdText = cmdText + ", cidade = @cidade";
+            cmdText = cmdText + ", uf = @uf";
+            cmdText = cmdText + ", cnpj = @cnpj";
+            cmdText = cmdText + ", agente = @agente";
+            cmdText = cmdText + ", observacoes = @observacoes";
+            cmdText = cmdText + ", comissao = @comissao where id = @id";
             try
             {
                 this.conexao.Conectar();

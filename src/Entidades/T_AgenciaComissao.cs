@@ -41,34 +41,32 @@ namespace Turismo.Entidades
             return comissao;
         }
 
-        public System.DateTime dataPagto(int id)
+        public DateTime dataPagto(int id)
         {
             this.conexao.Desconectar();
             this.conexao.Conectar();
-            List<T_Recibos> list = new List<T_Recibos>();
             string cmdText = "select max(data) as data from T_AgenciaComissao where contrato =@id";
             SqlCommand command = new SqlCommand(cmdText, this.conexao.c);
             command.Parameters.AddWithValue("@id", id);
             SqlDataReader reader = command.ExecuteReader();
-            System.DateTime time = DateTime.Now;
+            DateTime data = DateTime.Now;
             while (reader.Read())
             {
                 try
                 {
-                    time = DateTime.Parse(reader["data"].ToString());
+                    data = DateTime.Parse(reader["data"].ToString());
                 }
                 catch
                 {
                 }
             }
             this.conexao.Desconectar();
-            return time;
+            return data;
         }
 
         public void delete(int id)
         {
-            string str = "delete from T_AgenciaComissao";
-            string cmdText = str + " where id = @id";
+            string cmdText = "delete from T_AgenciaComissao where id = @id";
             this.conexao.Conectar();
             SqlCommand command = new SqlCommand();
             command.Connection = this.conexao.c;
@@ -80,13 +78,13 @@ namespace Turismo.Entidades
 
         public bool insert(T_AgenciaComissao recibo)
         {
-            string str = "insert into T_AgenciaComissao (";
-            str = str + "contrato, data, valor, observacao, usuario";
-            str = str + ") values (";
-            str = str + "@contrato, @data";
-            str = str + ", @valor";
-            str = str + ", @observacao, @usuario";
-            string cmdText = str + ")";
+            string cmdText = "insert into T_AgenciaComissao (";
+            cmdText = cmdText + "contrato, data, valor, observacao, usuario";
+            cmdText = cmdText + ") values (";
+            cmdText = cmdText + "@contrato, @data";
+            cmdText = cmdText + ", @valor";
+            cmdText = cmdText + ", @observacao, @usuario";
+            cmdText = cmdText + ")";
             try
             {
                 this.conexao.Conectar();
@@ -147,34 +145,31 @@ namespace Turismo.Entidades
         {
             this.conexao.Desconectar();
             this.conexao.Conectar();
-            List<T_Recibos> list = new List<T_Recibos>();
             string cmdText = "select sum(valor) as soma from T_AgenciaComissao where contrato =@id";
             SqlCommand command = new SqlCommand(cmdText, this.conexao.c);
             command.Parameters.AddWithValue("@id", id);
             SqlDataReader reader = command.ExecuteReader();
-            double num = 0.0;
+            double soma = 0.0;
             while (reader.Read())
             {
                 try
                 {
-                    num = Convert.ToDouble(reader["soma"]);
-                    continue;
+                    soma = Convert.ToDouble(reader["soma"]);
                 }
                 catch
                 {
-                    num = 0.0;
-                    continue;
+                    soma = 0.0;
                 }
             }
             this.conexao.Desconectar();
-            return num;
+            return soma;
         }
 
         public int id { get; set; }
 
         public int contrato { get; set; }
 
-        public System.DateTime data { get; set; }
+        public DateTime data { get; set; }
 
         public double valor { get; set; }
 

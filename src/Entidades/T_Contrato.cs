@@ -103,23 +103,23 @@ namespace Turismo.Entidades
 
         private void carregarParametrosTexto(SqlCommand cmd, T_Contrato contrato)
         {
-            cmd.Parameters.AddWithValue("@pagtoObserv", (object)contrato.pagtoObserv ?? "");
-            cmd.Parameters.AddWithValue("@pagtoConta", (object)contrato.pagtoConta ?? "");
-            cmd.Parameters.AddWithValue("@embarqueLocal", (object)contrato.embarqueLocal ?? "");
-            cmd.Parameters.AddWithValue("@embarqueHora", (object)contrato.embarqueHora ?? "");
-            cmd.Parameters.AddWithValue("@retornoLocal", (object)contrato.retornoLocal ?? "");
-            cmd.Parameters.AddWithValue("@retornoHora", (object)contrato.retornoHora ?? "");
-            cmd.Parameters.AddWithValue("@agenciaAgente", (object)contrato.agenciaAgente ?? "");
-            cmd.Parameters.AddWithValue("@agenciaCidade", (object)contrato.agenciaCidade ?? "");
-            cmd.Parameters.AddWithValue("@agenciaCnpj", (object)contrato.agenciaCnpj ?? "");
-            cmd.Parameters.AddWithValue("@agenciaEndereco", (object)contrato.agenciaEndereco ?? "");
-            cmd.Parameters.AddWithValue("@agenciaNome", (object)contrato.agenciaNome ?? "");
-            cmd.Parameters.AddWithValue("@agenciaUf", (object)contrato.agenciaUf ?? "");
-            cmd.Parameters.AddWithValue("@embarqueApresenta", (object)contrato.embarqueApresenta ?? "");
-            cmd.Parameters.AddWithValue("@retornoApresenta", (object)contrato.retornoApresenta ?? "");
-            cmd.Parameters.AddWithValue("@emissor", (object)contrato.emissor ?? "");
-            cmd.Parameters.AddWithValue("@servico", (object)contrato.servico ?? "");
-            cmd.Parameters.AddWithValue("@observacao", (object)contrato.observacaoContrato ?? "");
+            cmd.Parameters.AddWithValue("@pagtoObserv", contrato.pagtoObserv ?? "");
+            cmd.Parameters.AddWithValue("@pagtoConta", contrato.pagtoConta ?? "");
+            cmd.Parameters.AddWithValue("@embarqueLocal", contrato.embarqueLocal ?? "");
+            cmd.Parameters.AddWithValue("@embarqueHora", contrato.embarqueHora ?? "");
+            cmd.Parameters.AddWithValue("@retornoLocal", contrato.retornoLocal ?? "");
+            cmd.Parameters.AddWithValue("@retornoHora", contrato.retornoHora ?? "");
+            cmd.Parameters.AddWithValue("@agenciaAgente", contrato.agenciaAgente ?? "");
+            cmd.Parameters.AddWithValue("@agenciaCidade", contrato.agenciaCidade ?? "");
+            cmd.Parameters.AddWithValue("@agenciaCnpj", contrato.agenciaCnpj ?? "");
+            cmd.Parameters.AddWithValue("@agenciaEndereco", contrato.agenciaEndereco ?? "");
+            cmd.Parameters.AddWithValue("@agenciaNome", contrato.agenciaNome ?? "");
+            cmd.Parameters.AddWithValue("@agenciaUf", contrato.agenciaUf ?? "");
+            cmd.Parameters.AddWithValue("@embarqueApresenta", contrato.embarqueApresenta ?? "");
+            cmd.Parameters.AddWithValue("@retornoApresenta", contrato.retornoApresenta ?? "");
+            cmd.Parameters.AddWithValue("@emissor", contrato.emissor ?? "");
+            cmd.Parameters.AddWithValue("@servico", contrato.servico ?? "");
+            cmd.Parameters.AddWithValue("@observacao", contrato.observacaoContrato ?? "");
         }
 
         public bool insert(T_Contrato contrato)
@@ -249,7 +249,7 @@ namespace Turismo.Entidades
                 SqlCommand cmd = new SqlCommand();
                 cmd.Connection = conexao.c;
                 cmd.CommandText = cstr;
-                cmd.Parameters.AddWithValue("@log", (object)log ?? "");
+                cmd.Parameters.AddWithValue("@log", log ?? "");
                 cmd.ExecuteNonQuery();
                 conexao.Desconectar();
                 return true;

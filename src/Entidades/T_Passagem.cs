@@ -109,8 +109,8 @@ namespace Turismo.Entidades {
             var strSql = "select id, descricao, valor";
             strSql = strSql + " from t_passagem where id = " + Convert.ToString(id);
 
-            SqlCommand objReader = new SqlCommand(strSql, conexao.c);
-            SqlDataReader rdReader = objReader.ExecuteReader();
+            SqlCommand cmd = new SqlCommand(strSql, conexao.c);
+            SqlDataReader rdReader = cmd.ExecuteReader();
             var dados = new T_Passagem();
             while (rdReader.Read()) {
                 dados.id = Convert.ToInt32(rdReader["id"]);
@@ -139,8 +139,8 @@ namespace Turismo.Entidades {
                    strSql += condicao;
                    strSql += order;
 
-            SqlCommand objReader = new SqlCommand(strSql, conexao.c);
-            SqlDataReader rdReader = objReader.ExecuteReader();
+            SqlCommand cmd = new SqlCommand(strSql, conexao.c);
+            SqlDataReader rdReader = cmd.ExecuteReader();
             T_Passagem t;
             while (rdReader.Read()) {
                 t = new T_Passagem();

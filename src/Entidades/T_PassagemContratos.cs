@@ -91,8 +91,8 @@ namespace Turismo.Entidades {
             var strSql = "select id, idContrato, idPassagem, descricao, qtdade, valorPassagem, valorTotal, desconto";
             strSql = strSql + " from T_PassagemContratos where id = " + Convert.ToString(id);
 
-            SqlCommand objReader = new SqlCommand(strSql, conexao.c);
-            SqlDataReader rdReader = objReader.ExecuteReader();
+            SqlCommand cmd = new SqlCommand(strSql, conexao.c);
+            SqlDataReader rdReader = cmd.ExecuteReader();
             var dados = new T_PassagemContratos();
             while (rdReader.Read()) {
                 dados.id = Convert.ToInt32(rdReader["id"]);
@@ -129,8 +129,8 @@ namespace Turismo.Entidades {
             string strSql = "select id, idContrato, idPassagem, descricao, qtdade, valorPassagem, valorTotal, desconto ";
             strSql = strSql + " from T_PassagemContratos where idContrato = " + Convert.ToString(contrato) + " order by descricao";
 
-            SqlCommand objReader = new SqlCommand(strSql, conexao.c);
-            SqlDataReader rdReader = objReader.ExecuteReader();
+            SqlCommand cmd = new SqlCommand(strSql, conexao.c);
+            SqlDataReader rdReader = cmd.ExecuteReader();
             T_PassagemContratos t;
             while (rdReader.Read()) {
                 t = new T_PassagemContratos();

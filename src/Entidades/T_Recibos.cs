@@ -82,8 +82,8 @@ namespace Turismo.Entidades {
             strSql = strSql + " from t_recibos where contrato =" + id.ToString();
             strSql += " order by data";
 
-            SqlCommand objReader = new SqlCommand(strSql, conexao.c);
-            SqlDataReader rdReader = objReader.ExecuteReader();
+            SqlCommand cmd = new SqlCommand(strSql, conexao.c);
+            SqlDataReader rdReader = cmd.ExecuteReader();
             T_Recibos t;
             while (rdReader.Read()) {
                 t = new T_Recibos();
@@ -110,8 +110,8 @@ namespace Turismo.Entidades {
             conexao.Conectar();
             var total = 0.0;
             string strSql = "select sum(valor) as soma from t_recibos where contrato =" + id.ToString();
-            SqlCommand objReader = new SqlCommand(strSql, conexao.c);
-            SqlDataReader rdReader = objReader.ExecuteReader();
+            SqlCommand cmd = new SqlCommand(strSql, conexao.c);
+            SqlDataReader rdReader = cmd.ExecuteReader();
             while (rdReader.Read()) {
                 try {
                     total = Convert.ToDouble(rdReader["soma"]);
@@ -127,18 +127,18 @@ namespace Turismo.Entidades {
             //data do pagamento significa a data do ultimo pagamento
             conexao.Desconectar();
             conexao.Conectar();
-            DateTime total = DateTime.MinValue;
+            DateTime data = DateTime.MinValue;
             string strSql = "select max(data) as data from t_recibos where contrato =" + id.ToString();
-            SqlCommand objReader = new SqlCommand(strSql, conexao.c);
-            SqlDataReader rdReader = objReader.ExecuteReader();
+            SqlCommand cmd = new SqlCommand(strSql, conexao.c);
+            SqlDataReader rdReader = cmd.ExecuteReader();
             while (rdReader.Read()) {
                 try {
-                    total = DateTime.Parse(rdReader["data"].ToString());
+                    data = DateTime.Parse(rdReader["data"].ToString());
                 } catch { }
             }
             conexao.Desconectar();
 
-            return total;
+            return data;
         }
 
 
@@ -149,8 +149,8 @@ namespace Turismo.Entidades {
             strSql = strSql + " from t_recibos where id =" + id.ToString();
             strSql += " order by data";
 
-            SqlCommand objReader = new SqlCommand(strSql, conexao.c);
-            SqlDataReader rdReader = objReader.ExecuteReader();
+            SqlCommand cmd = new SqlCommand(strSql, conexao.c);
+            SqlDataReader rdReader = cmd.ExecuteReader();
             var t = new T_Recibos();
             while (rdReader.Read()) {
                 t.id = Convert.ToInt32(rdReader["id"]);

@@ -135,7 +135,7 @@ namespace Turismo.Entidades {
             conexao.Desconectar();
             conexao.Conectar();
 
-            SqlDataAdapter cmd;
+            SqlDataAdapter adp;
             DataSet ds = new DataSet();
             string strSql = "select id, servico";
 
@@ -145,8 +145,8 @@ namespace Turismo.Entidades {
 
             strSql+= " from t_servicos order by servico";
 
-            cmd = new SqlDataAdapter(strSql, conexao.c);
-            cmd.Fill(ds, "T_Servicos");
+            adp = new SqlDataAdapter(strSql, conexao.c);
+            adp.Fill(ds, "T_Servicos");
             conexao.Desconectar();
             return ds;
         }
@@ -164,8 +164,8 @@ namespace Turismo.Entidades {
 
             strSql+= " from t_servicos order by servico";
 
-            SqlCommand objReader = new SqlCommand(strSql, conexao.c);
-            SqlDataReader rdReader = objReader.ExecuteReader();
+            SqlCommand cmd = new SqlCommand(strSql, conexao.c);
+            SqlDataReader rdReader = cmd.ExecuteReader();
             T_Servico t;
             while (rdReader.Read()) {
                 t = new T_Servico();
@@ -201,8 +201,8 @@ namespace Turismo.Entidades {
 
             strSql+= " from t_servicos where id = " + Convert.ToString(id);
 
-            SqlCommand objReader = new SqlCommand(strSql, conexao.c);
-            SqlDataReader rdReader = objReader.ExecuteReader();
+            SqlCommand cmd = new SqlCommand(strSql, conexao.c);
+            SqlDataReader rdReader = cmd.ExecuteReader();
             var t = new T_Servico();
             while (rdReader.Read()) {
                 t.id = Convert.ToInt32(rdReader["id"]);

@@ -16,7 +16,6 @@ namespace Turismo.Entidades
         public TipoViagem atualizar(int id)
         {
             this.conexao.Conectar();
-            List<TipoViagem> list = new List<TipoViagem>();
             string cmdText = "select id, tipo from tipoViagem where id=@id";
             SqlCommand command = new SqlCommand(cmdText, this.conexao.c);
             command.Parameters.AddWithValue("@id", id);
@@ -26,7 +25,6 @@ namespace Turismo.Entidades
             {
                 viagem.id = Convert.ToInt32(reader["id"]);
                 viagem.tipo = reader["tipo"].ToString();
-                list.Add(viagem);
             }
             this.conexao.Desconectar();
             return viagem;
@@ -34,8 +32,7 @@ namespace Turismo.Entidades
 
         public bool delete(int id)
         {
-            string str = "delete from tipoViagem";
-            string cmdText = str + " where id = @id";
+            string cmdText = "delete from tipoViagem where id = @id";
             try
             {
                 this.conexao.Conectar();
@@ -57,8 +54,7 @@ namespace Turismo.Entidades
 
         public bool insert(TipoViagem tipoViagem)
         {
-            string str = "insert into tipoViagem (tipo) ";
-            string cmdText = str + "values (@tipo)";
+            string cmdText = "insert into tipoViagem (tipo) values (@tipo)";
             try
             {
                 this.conexao.Conectar();
@@ -97,8 +93,7 @@ namespace Turismo.Entidades
 
         public bool update(TipoViagem tipoViagem)
         {
-            string str = "update tipoViagem set";
-            string cmdText = (str + " tipo = @tipo where id = @id");
+            string cmdText = "update tipoViagem set tipo = @tipo where id = @id";
             try
             {
                 this.conexao.Conectar();
