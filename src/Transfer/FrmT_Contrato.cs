@@ -224,27 +224,27 @@ namespace Turismo.Transfer
         {
             if (int.Parse(txtContrato.Text) > 0)
             {
-                int z = 0;
+                int idNavio = 0;
                 try
                 {
-                    z = int.Parse(txtIdNavio.Text);
+                    idNavio = int.Parse(txtIdNavio.Text);
                 }
                 catch
                 {
-                    z = 0;
+                    idNavio = 0;
                 }
 
-                int x = 0;
-                if (rbtCuritiba.Checked) { x = 1; }
-                if (rbtSantos.Checked) { x = 2; }
+                int localSaida = 0;
+                if (rbtCuritiba.Checked) { localSaida = 1; }
+                if (rbtSantos.Checked) { localSaida = 2; }
 
-                if (x == 0)
+                if (localSaida == 0)
                 {
                     MessageBox.Show("Necessário informar SERVIÇO COM LOCAL DE SAIDA definido.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
 
-                if (z == 0)
+                if (idNavio == 0)
                 {
                     MessageBox.Show("Necessário informar Navio do Contrato.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
@@ -301,7 +301,7 @@ namespace Turismo.Transfer
                     }
 
                     Passageiro.poltrona_numero = int.Parse(comboPoltronaNumero.Text);
-                    Passageiro.localSaida = x;
+                    Passageiro.localSaida = localSaida;
 
                     if (checkReservarPoltrona.Checked)
                     {
@@ -597,8 +597,8 @@ namespace Turismo.Transfer
                 string dataextenso = Validacoes.dataExtenso(DateTime.Parse(txtData.Text),"Curitiba");
                 string NavioNome = txtNavioNome.Text;
                 string NavioPorto = txtNavioPorto.Text ;
-                string NavioDataSaida = txtNavioDataSaida.Text.ToString();
-                string NavioDataVolta = txtNavioDataVolta.Text.ToString();
+                string NavioDataSaida = txtNavioDataSaida.Text;
+                string NavioDataVolta = txtNavioDataVolta.Text;
                 string NavioHoraSaida = txtNavioHoraSaida.Text;
                 string NavioHoraVolta = txtNavioHoraVolta.Text;
                 string NavioContratante= txtContratanteNome.Text;
