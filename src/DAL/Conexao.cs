@@ -13,8 +13,7 @@ namespace Turismo.DAL
         {
             Desconectar();
 
-            string strConn0  = Perfil.conexaoaccess;
-            c.ConnectionString = strConn0;
+            c.ConnectionString = Perfil.conexaoaccess;
 
             try
             {

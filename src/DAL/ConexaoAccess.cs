@@ -8,7 +8,7 @@ namespace Turismo.DAL
 {
     class ConexaoAccess
     {
-        public OleDbConnection cnAcess = new OleDbConnection();
+        public OleDbConnection cnAccess = new OleDbConnection();
 
         public string servidor = "";
         public string porta = "";
@@ -22,40 +22,37 @@ namespace Turismo.DAL
             string dataSource = "Data Source=" + Application.StartupPath + @"\BD.mdb";
             string ConnectionString = provider + ";" + dataSource;
 
-            cnAcess.ConnectionString = ConnectionString;
-            cnAcess.Open();
+            cnAccess.ConnectionString = ConnectionString;
+            cnAccess.Open();
         }
 
         public void Desconectar()
         {
-            cnAcess.Close();
+            cnAccess.Close();
         }
 
         public void Dados()
         {
             Conectar();
             string query = "select servidor, porta, banco, usuario, senha, registro from conexao";
-            OleDbDataAdapter adp = new OleDbDataAdapter(query, cnAcess);
+            OleDbDataAdapter adp = new OleDbDataAdapter(query, cnAccess);
             DataSet ds = new DataSet();
-            DataTable dt = new DataTable();
             adp.Fill(ds, "conexao");
 
-            dt = ds.Tables["conexao"];
+            DataTable dt = ds.Tables["conexao"];
 
             servidor = dt.Rows[0]["servidor"].ToString();
             porta = dt.Rows[0]["porta"].ToString();
             banco = dt.Rows[0]["banco"].ToString();
             usuario = dt.Rows[0]["usuario"].ToString();
-            string sSenha = dt.Rows[0]["senha"].ToString();
-            sSenha = MD5Crypt.Descriptografar(sSenha);
-            senha = sSenha;
+            senha = MD5Crypt.Descriptografar(dt.Rows[0]["senha"].ToString());
             Desconectar();
         }
 
         public void Gravar()
         {
             Conectar();
-            OleDbCommand cmd = new OleDbCommand("update conexao set servidor = ?, porta = ?, banco = ?, usuario = ?, senha = ?", cnAcess);
+            OleDbCommand cmd = new OleDbCommand("update conexao set servidor = ?, porta = ?, banco = ?, usuario = ?, senha = ?", cnAccess);
             cmd.Parameters.AddWithValue("@servidor", servidor);
             cmd.Parameters.AddWithValue("@porta", porta);
             cmd.Parameters.AddWithValue("@banco", banco);

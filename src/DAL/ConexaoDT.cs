@@ -14,8 +14,7 @@ namespace Turismo.DAL
 
                 if (connection == null)
                 {
-                    string sConexao = Turismo.Entidades.Perfil.conexaoaccess;                   
-                    connection = new SqlConnection(string.Format(sConexao));
+                    connection = new SqlConnection(Perfil.conexaoaccess);
                     connection.Open();
 
                 }
